@@ -201,13 +201,4 @@ namespace ZALVATIA
 
 
     }
-
-    public class EurekaLangClass
-    {
-        public string __programOwnerExportName;
-        public string version;
-        public string language;
-        public Hashtable texts;
-        public string kodKraju;
-    }
 }

@@ -8,6 +8,8 @@ using System.Drawing.Printing;
 // When initPos chars have been printed it must return this value. Or a higher value. If it returns a lower value 
 // a new page is added
 
+namespace ZALVATIA
+{
         public class RichTextBoxEx : System.Windows.Forms.RichTextBox
         {
             [StructLayout(LayoutKind.Sequential)]
@@ -160,3 +162,4 @@ using System.Drawing.Printing;
                 }
             }
         }
+}

@@ -18,6 +18,13 @@ namespace ZALVATIA
         /// characters, and non-digits are stripped on leaving the box.
         /// </summary>
         public bool tylkoCyfry;
+        /// <summary>
+        /// Rodzaj znaków pola; ustawPola przyjmuje wartość jako minimalną długość.
+        /// </summary>
+        public enum charFlags
+        {
+            Digits = 1
+        }
         string id;
 
         public changeName(Okno owner, string text)

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ZALVATIA.Printers;
 namespace ZALVATIA
 {
     public partial class listaDrukarekDoPolaczenia : Okno
