@@ -52,6 +52,16 @@ namespace ZALVATIA
             KeyPreview = true;
             KeyDown += new KeyEventHandler(MainWnd_KeyDown);
             utworzMenuIPulpity();
+            Shown += delegate { polaczAutomatycznie(); };
+        }
+
+        /// <summary>
+        /// Przy opcji łączenia automatycznego łączy z kasą ostatnim udanym połączeniem.
+        /// </summary>
+        private void polaczAutomatycznie()
+        {
+            if (ustawienia.laczAutomatycznie && connectDialog.wczytajPolaczenie())
+                new connectDialog(this).polacz(true, false);
         }
 
         /// <summary>
@@ -106,14 +116,13 @@ namespace ZALVATIA
         }
 
         /// <summary>
-        /// Prawda, gdy program jest połączony z kasą; inaczej informuje o braku połączenia.
+        /// Prawda, gdy program jest połączony z kasą; inaczej otwiera okno połączenia.
         /// </summary>
         public bool isConnected()
         {
-            if (polaczonyZKasa)
-                return true;
-            new blad(this, Lang.ustawTekst("errorConnection")).ShowDialog();
-            return false;
+            if (!polaczonyZKasa)
+                new connectDialog(this).ShowDialog();
+            return polaczonyZKasa;
         }
 
         /// <summary>
