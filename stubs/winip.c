@@ -31,7 +31,7 @@
  *   xh.txt ya.txt yy.txt   settings records "<letter><sub>{RS<sub>}"
  *   pk.txt          barcode prefixes (one line, TAB-separated)
  *   barcodes.txt    <plu> TAB <additional barcode>
- *   services.txt    <socket> TAB <context> TAB <fields>...   (YiW)
+ *   services.txt    <socket> TAB <context or 0> TAB <fields>...   (YiW)
  *   online.txt      "A<i><RS><X><value>"                      (xHW z)
  *   sales.txt       SALES STORE, written by tests or by hand:
  *                     P <TAB> plu  <TAB> quantity <TAB> value   item sales
@@ -46,7 +46,8 @@
  *                   are fs/RAP<n>.TXT, logs are read from fs/Logs/.
  * Errors: the code is returned and raport.txt (current directory) is written:
  *   "#<nr>" / "#<code> (<text>)" / "#<function> <detail>" / "$<code or sub-code>".
- *   Own sub-codes with 0xEC: 801 no such file, 805 no such directory.
+ *   Sub-codes with 0xEC: 805 no such directory (comm.cs:5106 then sends fMD),
+ *   801 no such file (own choice).
  */
 #define _GNU_SOURCE
 #include <stdio.h>
@@ -206,6 +207,7 @@ static void state_init(void)
 {
     const char *e = getenv("WINIP_STATE");
     snprintf(sdir, sizeof sdir, "%s", e && *e ? e : "winip_state");
+    for (char *q = sdir + 1; *q; q++) if (*q == '/') { *q = 0; mkdir(sdir, 0777); *q = '/'; }
     mkdir(sdir, 0777);
     char p[4096]; spath(p, "meta.txt");
     lfree(&meta);
@@ -241,7 +243,7 @@ static void state_init(void)
 static int devtype(void) { return (int)mgeti("type"); }
 static time_t now_reg(void) { return time(NULL) + mgeti("clock_offset"); }
 
-/* numeric key of field 0; LONG_MIN-ish if not a number */
+/* numeric key of field 0, NOKEY if it is not a number */
 #define NOKEY (-2147483647L)
 static long key0(const char *s) { char t[64]; size_t n = strcspn(s, "\t"); if (n > 60) n = 60; memcpy(t, s, n); t[n] = 0; return isint(t) ? atol(t) : NOKEY; }
 static long keyD(const char *s)   /* cashier types: D sub-field, GS-separated */
@@ -409,8 +411,7 @@ static u8 run(const char *fn, const char *a, const char *b, int need, int talk, 
     if (!c.in[0]) rc = err(&c, 0x01, 0, "");
     else if (load_input(&c) < 0) rc = err(&c, 0x06, 0, "%s", c.in);
     else if (need == OUT && !c.out[0]) rc = err(&c, 0x03, 0, "");
-    else if (talk && (rc = port_check(&c)) != 0) ;
-    else rc = op(&c);
+    else if (!talk || !(rc = port_check(&c))) rc = op(&c);
     if (c.out[0] && need != NOOUT) {
         buf f = {0}; bstr(&f, "");
         if (c.hdr.n) for (int i = 0; i < c.hdr.n; i++) bpf(&f, "%s\r\n", c.hdr.v[i]);
@@ -882,37 +883,40 @@ static u8 c_xHW(ctx *c, list *f)
     if (i < t.n) lset(&t, i, p + 1); else ladd(&t, p + 1);
     tsave("online.txt", &t); lfree(&t); rep(c, ""); return 0;
 }
-/* communication services: "<socket>\t<context>\t<fields>" */
+/* communication services: "<socket>\t<context or 0>\t<fields>" */
 static u8 c_YiR(ctx *c, list *f)
 {
     const char *a = par(f, 'A'), *b = par(f, 'B');
     if (!a || !isint(a)) return err(c, 0x0C, 0, "YiR bez A");
-    if (!b) { rep(c, "\tA%ld", atol(a)); return 0; }
+    long nb = b ? atol(b) : 0;
     list t; tload("services.txt", &t); int done = 0;
     for (int i = 0; i < t.n && !done; i++) {
         list r; split(t.v[i], '\t', &r);
-        if (atol(fi(&r, 0)) == atol(a) && atol(fi(&r, 1)) == atol(b)) {
-            buf o = {0}; bpf(&o, "\tA%ld\tB%ld", atol(a), atol(b));
+        if (atol(fi(&r, 0)) == atol(a) && atol(fi(&r, 1)) == nb) {
+            buf o = {0}; bpf(&o, "\tA%ld", atol(a));
+            if (nb) bpf(&o, "\tB%ld", nb);
             for (int k = 2; k < r.n; k++) bpf(&o, "\t%s", r.v[k]);
             rep(c, "%s", o.s); free(o.s); done = 1;
         }
         lfree(&r);
     }
-    if (!done) rep(c, "\tA%ld\tB%ld\tC", atol(a), atol(b));
+    if (!done && nb) rep(c, "\tA%ld\tB%ld\tC", atol(a), nb);   /* no service */
+    else if (!done) rep(c, "\tA%ld", atol(a));
     lfree(&t); return 0;
 }
 static u8 c_YiW(ctx *c, list *f)
 {
     const char *a = par(f, 'A'), *b = par(f, 'B');
-    if (!a || !b || !isint(a) || !isint(b)) return err(c, 0x0C, 0, "YiW bez A/B");
-    buf o = {0}; bpf(&o, "%ld\t%ld", atol(a), atol(b));
+    if (!a || !isint(a) || (b && !isint(b))) return err(c, 0x0C, 0, "YiW bez A");
+    long nb = b ? atol(b) : 0;
+    buf o = {0}; bpf(&o, "%ld\t%ld", atol(a), nb);
     for (int i = 1; i < f->n; i++) {
         char *s = strdup(f->v[i]); rtrim(s);
         if (s[0] && s[0] != 'A' && s[0] != 'B') bpf(&o, "\t%s", s);
         free(s);
     }
     list t; tload("services.txt", &t);
-    for (int i = t.n - 1; i >= 0; i--) { list r; split(t.v[i], '\t', &r); if (atol(fi(&r, 0)) == atol(a) && atol(fi(&r, 1)) == atol(b)) ldel(&t, i); lfree(&r); }
+    for (int i = t.n - 1; i >= 0; i--) { list r; split(t.v[i], '\t', &r); if (atol(fi(&r, 0)) == atol(a) && atol(fi(&r, 1)) == nb) ldel(&t, i); lfree(&r); }
     ladd(&t, o.s); tsave("services.txt", &t); lfree(&t); free(o.s);
     rep(c, ""); return 0;
 }
@@ -964,7 +968,7 @@ static const char *art_name(const list *arts, long plu, char *o, size_t n)
 static void report_text(buf *b, const char *title, const char *range, char type)
 {
     time_t t = now_reg(); struct tm m; localtime_r(&t, &m);
-    list s, a; tload("sales.txt", &s); tload("articles.txt", &a);
+    list s, a, g; tload("sales.txt", &s); tload("articles.txt", &a); tload("depts.txt", &g);
     bpf(b, "%s\r\n", title);
     bpf(b, "KASA NR %ld %s  NR UNIKATOWY %s\r\n", mgeti("nr"), mget("name"), mget("unique"));
     bpf(b, "DATA %04d-%02d-%02d %02d:%02d\r\n", m.tm_year + 1900, m.tm_mon + 1, m.tm_mday, m.tm_hour, m.tm_min);
@@ -978,7 +982,7 @@ static void report_text(buf *b, const char *title, const char *range, char type)
             if (!any++) bpf(b, "%s\r\n", sec[k + 1]);
             list r; split(s.v[i], '\t', &r); char nm[128] = "";
             if (k == 0) bpf(b, "  %s  %s\r\n", fi(&r, 1), fi(&r, 2));
-            else bpf(b, "  %s %s  %s  %s\r\n", fi(&r, 1), k == 4 ? "" : art_name(&a, atol(fi(&r, 1)), nm, sizeof nm), fi(&r, 2), fi(&r, 3));
+            else bpf(b, "  %s %s  %s  %s\r\n", fi(&r, 1), art_name(k == 4 ? &g : &a, atol(fi(&r, 1)), nm, sizeof nm), fi(&r, 2), fi(&r, 3));
             lfree(&r);
         }
         if (!any && k == 0) bpf(b, "%s\r\n  BRAK SPRZEDAZY\r\n", sec[1]);
@@ -991,7 +995,7 @@ static void report_text(buf *b, const char *title, const char *range, char type)
     if (type == '4') { bpf(b, "BITY STATUSU %s\r\n", mget("status")); }
     bstr(b, "----------------------------------------\r\n");
     bpf(b, "OSTATNI PARAGON %ld\r\nNASTEPNY RAPORT DOBOWY %ld\r\n", mgeti("receipt"), mgeti("report"));
-    lfree(&s); lfree(&a);
+    lfree(&s); lfree(&a); lfree(&g);
 }
 /* write the report into fs/ and reply P with its path */
 static u8 report_file(ctx *c, const char *title, const char *range, char type)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
 
 namespace ZALVATIA.Tests
 {
@@ -104,6 +105,80 @@ namespace ZALVATIA.Tests
                 if (d is Label)
                     s += d.Text + " ";
             return s.Trim();
+        }
+
+        /// <summary>
+        /// Pozycja menu głównego okna wskazana kluczami tekstów (jak w Strings.cs).
+        /// </summary>
+        public static ToolStripMenuItem PozycjaMenu(MainWnd okno, params string[] klucze)
+        {
+            ToolStripItemCollection pozycje = Pole<MenuStrip>(okno, "menu").Items;
+            ToolStripMenuItem pozycja = null;
+            foreach (string klucz in klucze)
+            {
+                pozycja = null;
+                foreach (ToolStripItem p in pozycje)
+                    if ((string)p.Tag == klucz)
+                        pozycja = (ToolStripMenuItem)p;
+                Assert.NotNull(pozycja);
+                pozycje = pozycja.DropDownItems;
+            }
+            return pozycja;
+        }
+
+        /// <summary>
+        /// Wykonuje akcja; gdy otworzy się okno typu T, wywołuje na nim obsluga (albo je zamyka)
+        /// i zwraca to okno (null, gdy się nie otworzyło). Okna blad/info/pytanie zamyka jak
+        /// ZamykajOkna i dopisuje do komunikaty.
+        /// </summary>
+        public static T Otworz<T>(Action akcja, Action<T> obsluga = null, List<string> komunikaty = null) where T : Form
+        {
+            T okno = null;
+            Timer zegar = new Timer();
+            zegar.Interval = 100;
+            zegar.Tick += delegate
+            {
+                foreach (Form f in Katalog.OtwarteOkna())
+                {
+                    if (f is T && okno == null && f.Visible)
+                    {
+                        okno = (T)f;
+                        zegar.Stop();
+                        if (obsluga != null)
+                            obsluga(okno);
+                        if (!okno.IsDisposed && okno.Visible)
+                            okno.Close();
+                        zegar.Start();
+                    }
+                }
+            };
+            zegar.Start();
+            List<string> okna = ZamykajOkna(akcja);
+            zegar.Stop();
+            zegar.Dispose();
+            if (komunikaty != null)
+                komunikaty.AddRange(okna);
+            return okno;
+        }
+
+        /// <summary>
+        /// Główne okno połączone z kasą zastępczą przez port bezpośredni, tak jak robi to okno
+        /// połączenia. Opcje bez potwierdzeń, żeby żadne okno info nie blokowało testu.
+        /// </summary>
+        public static MainWnd OknoPolaczone()
+        {
+            MainWnd okno = new MainWnd();
+            MainWnd.ustawienia.potwierdzajZamkniecie = false;
+            MainWnd.ustawienia.potwierdzajZapis = false;
+            MainWnd.ustawienia.potwierdzajOdczytZKasy = false;
+            okno.Show();
+            Application.DoEvents();
+            connOptions.dane d = new connOptions.dane();
+            d.port = "COM1";
+            d.predkosc = "115200";
+            connectDialog.opcje = d;
+            Assert.True(new connectDialog(okno).polacz(false, false));
+            return okno;
         }
     }
 }
