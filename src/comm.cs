@@ -1054,6 +1054,173 @@ namespace ZALVATIA
             }
         }
 
+        /// <summary>
+        /// Six "YHR A&lt;line&gt;" commands. Each reply "$\tA1\tB&lt;text&gt;\tC&lt;wide&gt;\tD&lt;high&gt;\tE&lt;centre&gt;"
+        /// becomes the headerForm line "$1\t&lt;text&gt;\t&lt;wide&gt;\t&lt;high&gt;\t&lt;centre&gt;".
+        /// </summary>
+        public static bool odczytNaglowka()
+        {
+            fileFunctions.skasujPlik(constants.plikNaglowka, true);
+            string konfig = "";
+            string outputfile = "";
+            try
+            {
+                konfig = fileFunctions.tylkoNaglowek();
+                outputfile = fileFunctions.plikTymczasowy();
+                File.AppendAllText(konfig, "\r\n");
+                for (int i = 1; i <= 6; i++)
+                {
+                    zapiszRozkazExt(konfig, "YHR", new string[] { "A" + i }, null);
+                }
+                errorCode = __SendCMD(konfig, outputfile);
+                logujDane("Odczyt naglowka", new string[] { konfig, outputfile });
+                if (errorCode == 0)
+                {
+                    string str = "";
+                    foreach (string s in File.ReadAllLines(outputfile, constants.codePageLatin2))
+                    {
+                        if (s.StartsWith("$"))
+                        {
+                            // Missing flags: normal width and height, centred.
+                            string[] pola = new string[] { "", "", "0", "0", "1" };
+                            foreach (string pole in s.Split(new char[] { '\t' }))
+                            {
+                                int k = pole == "" ? -1 : "ABCDE".IndexOf(pole[0]);
+                                if (k >= 0)
+                                {
+                                    pola[k] = pole.Substring(1);
+                                }
+                            }
+                            str = str + "$" + string.Join("\t", pola) + "\r\n";
+                        }
+                        else
+                        {
+                            str = str + s + "\r\n";
+                        }
+                    }
+                    File.WriteAllText(constants.plikNaglowka, str, constants.codePage);
+                }
+                return (errorCode == 0);
+            }
+            finally
+            {
+                fileFunctions.skasujPlik(konfig, false);
+                fileFunctions.skasujPlik(outputfile, false);
+            }
+        }
+
+        /// <summary>
+        /// One "YVR" command; the reply "$\tA&lt;rate&gt;\tB&lt;rate&gt;...\tG&lt;rate&gt;" becomes the
+        /// vatDialog line "$&lt;A&gt;\t&lt;B&gt;...\t&lt;G&gt;". A rate is a percentage such as "23,00", or
+        /// vatDialog.stawkaRezerwa or vatDialog.stawkaZwolniona.
+        /// </summary>
+        public static bool odczytStawek()
+        {
+            fileFunctions.skasujPlik(constants.plikStawek, true);
+            string konfig = "";
+            string outputfile = "";
+            try
+            {
+                konfig = fileFunctions.tylkoNaglowek();
+                outputfile = fileFunctions.plikTymczasowy();
+                File.AppendAllText(konfig, "\r\n");
+                zapiszRozkazExt(konfig, "YVR", null, null);
+                errorCode = __SendCMD(konfig, outputfile);
+                logujDane("Odczyt stawek", new string[] { konfig, outputfile });
+                if (errorCode == 0)
+                {
+                    string str = "";
+                    foreach (string s in File.ReadAllLines(outputfile, constants.codePageLatin2))
+                    {
+                        if (s.StartsWith("$"))
+                        {
+                            string[] stawki = new string[] { vatDialog.stawkaRezerwa, vatDialog.stawkaRezerwa, vatDialog.stawkaRezerwa,
+                                vatDialog.stawkaRezerwa, vatDialog.stawkaRezerwa, vatDialog.stawkaRezerwa, vatDialog.stawkaRezerwa };
+                            foreach (string pole in s.Split(new char[] { '\t' }))
+                            {
+                                int k = pole == "" ? -1 : "ABCDEFG".IndexOf(pole[0]);
+                                if (k >= 0)
+                                {
+                                    stawki[k] = pole.Substring(1);
+                                }
+                            }
+                            str = str + "$" + string.Join("\t", stawki) + "\r\n";
+                        }
+                        else
+                        {
+                            str = str + s + "\r\n";
+                        }
+                    }
+                    // vatDialog reads this file with the default encoding; the rates are plain ASCII.
+                    File.WriteAllText(constants.plikStawek, str);
+                }
+                return (errorCode == 0);
+            }
+            finally
+            {
+                fileFunctions.skasujPlik(konfig, false);
+                fileFunctions.skasujPlik(outputfile, false);
+            }
+        }
+
+        /// <summary>
+        /// "YJR A1".."YJR A16"; each reply "$\tA&lt;number&gt;\tB&lt;name&gt;" becomes the unitEdit line
+        /// "$&lt;number&gt;\t&lt;name&gt;". Empty names are written too, so a re-read clears their rows.
+        /// </summary>
+        public static bool odczytJednostek()
+        {
+            fileFunctions.skasujPlik(constants.plikJednostek, true);
+            string konfig = "";
+            string outputfile = "";
+            try
+            {
+                konfig = fileFunctions.tylkoNaglowek();
+                outputfile = fileFunctions.plikTymczasowy();
+                File.AppendAllText(konfig, "\r\n");
+                for (int i = 1; i <= unitEdit.unitCount; i++)
+                {
+                    zapiszRozkazExt(konfig, "YJR", new string[] { "A" + i }, null);
+                }
+                errorCode = __SendCMD(konfig, outputfile);
+                logujDane("Odczyt jednostek", new string[] { konfig, outputfile });
+                if (errorCode == 0)
+                {
+                    string str = "";
+                    foreach (string s in File.ReadAllLines(outputfile, constants.codePageLatin2))
+                    {
+                        if (s.StartsWith("$"))
+                        {
+                            string numer = "";
+                            string nazwa = "";
+                            foreach (string pole in s.Split(new char[] { '\t' }))
+                            {
+                                if (pole.StartsWith("A"))
+                                {
+                                    numer = pole.Substring(1);
+                                }
+                                else if (pole.StartsWith("B"))
+                                {
+                                    nazwa = pole.Substring(1);
+                                }
+                            }
+                            str = str + "$" + numer + "\t" + nazwa + "\r\n";
+                        }
+                        else
+                        {
+                            str = str + s + "\r\n";
+                        }
+                    }
+                    File.WriteAllText(constants.plikJednostek, str, constants.codePage);
+                }
+                return (errorCode == 0);
+            }
+            finally
+            {
+                fileFunctions.skasujPlik(konfig, false);
+                fileFunctions.skasujPlik(outputfile, false);
+            }
+        }
+
         public static bool bajtyStatusu()
         {
             string konfig = "";
@@ -2099,6 +2266,103 @@ namespace ZALVATIA
                 fileFunctions.skasujPlik(str, false);
             }
             return (errorCode == 0);
+        }
+
+        /// <summary>
+        /// Each headerForm line "$&lt;line&gt;\t&lt;text&gt;\t&lt;wide&gt;\t&lt;high&gt;\t&lt;centre&gt;" becomes
+        /// "$YHW\tA&lt;line&gt;\tB&lt;text&gt;\tC&lt;wide&gt;\tD&lt;high&gt;\tE&lt;centre&gt;".
+        /// </summary>
+        public static bool zapisNaglowka()
+        {
+            List<string> source = fileFunctions.pobierzWszystkie(constants.plikNaglowka);
+            string inFile = fileFunctions.tylkoNaglowek();
+            File.AppendAllText(inFile, "\r\n");
+            string outFile = fileFunctions.plikTymczasowy();
+            try
+            {
+                foreach (string linia in source)
+                {
+                    string[] pola = linia.Split(new char[] { '\t' });
+                    if (pola.Length >= 5)
+                    {
+                        zapiszRozkazExt(inFile, "YHW", new string[] { "A" + int.Parse(pola[0]), "B" + pola[1], "C" + pola[2], "D" + pola[3], "E" + pola[4] }, null);
+                    }
+                }
+                errorCode = __SendCMD(inFile, outFile);
+                logujDane("Zapis naglowka", new string[] { inFile, outFile });
+                return (errorCode == 0);
+            }
+            finally
+            {
+                fileFunctions.skasujPlik(inFile, false);
+                fileFunctions.skasujPlik(outFile, false);
+            }
+        }
+
+        /// <summary>
+        /// The vatDialog line "$&lt;A&gt;\t&lt;B&gt;...\t&lt;G&gt;" becomes "$YVW\tA&lt;A&gt;\tB&lt;B&gt;...\tG&lt;G&gt;", with
+        /// a decimal comma in the percentages whatever culture wrote the file.
+        /// </summary>
+        public static bool zapisStawek()
+        {
+            string inFile = fileFunctions.tylkoNaglowek();
+            File.AppendAllText(inFile, "\r\n");
+            string outFile = fileFunctions.plikTymczasowy();
+            try
+            {
+                foreach (string linia in File.ReadAllLines(constants.plikStawek))
+                {
+                    if (linia.StartsWith("$"))
+                    {
+                        string[] stawki = linia.Substring(1).Split(new char[] { '\t' });
+                        string[] parametry = new string[stawki.Length];
+                        for (int i = 0; i < stawki.Length; i++)
+                        {
+                            parametry[i] = (char)('A' + i) + stawki[i].Replace('.', ',');
+                        }
+                        zapiszRozkazExt(inFile, "YVW", parametry, null);
+                    }
+                }
+                errorCode = __SendCMD(inFile, outFile);
+                logujDane("Zapis stawek", new string[] { inFile, outFile });
+                return (errorCode == 0);
+            }
+            finally
+            {
+                fileFunctions.skasujPlik(inFile, false);
+                fileFunctions.skasujPlik(outFile, false);
+            }
+        }
+
+        /// <summary>
+        /// Each unitEdit line "$&lt;number&gt;\t&lt;name&gt;" becomes "$YJW\tA&lt;number&gt;\tB&lt;name&gt;". A blank
+        /// name marks the unit unused.
+        /// </summary>
+        public static bool zapisJednostek()
+        {
+            List<string> source = fileFunctions.pobierzWszystkie(constants.plikJednostek);
+            string inFile = fileFunctions.tylkoNaglowek();
+            File.AppendAllText(inFile, "\r\n");
+            string outFile = fileFunctions.plikTymczasowy();
+            try
+            {
+                foreach (string linia in source)
+                {
+                    string[] pola = linia.Split(new char[] { '\t' });
+                    if (pola.Length >= 2)
+                    {
+                        zapiszRozkazExt(inFile, "YJW", new string[] { "A" + int.Parse(pola[0]), "B" + pola[1] }, null);
+                    }
+                }
+                errorCode = __SendCMD(inFile, outFile);
+                logujDane("Zapis jednostek", new string[] { inFile, outFile });
+                return (errorCode == 0);
+            }
+            finally
+            {
+                fileFunctions.skasujPlik(inFile, false);
+                fileFunctions.skasujPlik(outFile, false);
+            }
         }
 
         public static bool kasowanieBazy()

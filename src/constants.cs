@@ -91,6 +91,13 @@ namespace ZALVATIA
         public static string plikZwrotow = "returns.txt";
         public static string plikDodatkowychKodow = "barkod.txt";
         public static string plikKartRabatowych = "cards.txt";
+        public static string plikNaglowka = "header.txt";
+        public static string plikStawek = "taxes.txt";
+        public static string plikJednostek = "units.txt";
+        /// <summary>
+        /// Code page of the header and units files, the one of the register's own files.
+        /// </summary>
+        public static Encoding codePage = codePageLatin2;
 
         /// <summary>
         /// The keys of pola are indexes into nazwy, so entry i names the file nazwy[i]. Both
