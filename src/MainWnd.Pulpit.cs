@@ -75,6 +75,9 @@ namespace ZALVATIA
             dodajFunkcje(sciezka(edycja, "menuEditPayments"), "functionToolTipPaymentsEdit", o => new paymentEdit(this).ShowDialog());
             dodajFunkcje(sciezka(edycja, "menuEditCashiers"), "functionToolTipCashiersEdit", o => new cashierEdit(this).ShowDialog());
             dodajFunkcje(sciezka(edycja, "menuEditSettings"), "functionToolTipSettingsEdit", o => new settingsEdit(this).ShowDialog());
+            dodajFunkcje(sciezka(edycja, "menuEditUnits"), "functionToolTipUnitsEdit", o => new unitEdit(this).ShowDialog());
+            dodajFunkcje(sciezka(edycja, "menuEditHeader"), "functionToolTipHeaderEdit", o => new headerForm(this).ShowDialog());
+            dodajFunkcje(sciezka(edycja, "menuEditTaxes"), "functionToolTipTaxesEdit", o => new vatDialog(this, false).ShowDialog());
             dodajFunkcje(sciezka(edycja, "menuEditAddOns"), "functionToolTipAddOnsEdit", o => new addOnsForm(this).ShowDialog());
             dodajFunkcje(sciezka(edycja, "menuConvertGraphicFile"), "functionToolTipGraphicsFileConvert", o => new imageConverter(this).ShowDialog());
             dodajFunkcje(sciezka(edycja, "menuBarcodes"), "functionToolBarcodes", o => new additionalBarcodes(this).ShowDialog());
