@@ -33,6 +33,10 @@
  *   barcodes.txt    <plu> TAB <additional barcode>
  *   services.txt    <socket> TAB <context or 0> TAB <fields>...   (YiW)
  *   online.txt      "A<i><RS><X><value>"                      (xHW z)
+ *   header.txt      receipt header: <line 1-6> TAB <text> TAB <wide> TAB <high> TAB <centre>
+ *   vat.txt         VAT rates: <letter A-G> TAB <rate: "23,00", REZERWA or ZWOLNIONA>
+ *                   (a rate missing = REZERWA)
+ *   units.txt       units: <n 1-16> TAB <name>
  *   sales.txt       SALES STORE, written by tests or by hand:
  *                     P <TAB> plu  <TAB> quantity <TAB> value   item sales
  *                     D <TAB> dept <TAB> quantity <TAB> value   department sales
@@ -1221,6 +1225,84 @@ static u8 c_YER(ctx *c, list *f)
     return 0;
 }
 
+/* receipt header, VAT rates and units (YHR/YHW A<line> B<text> C<wide> D<high> E<centre>,
+ * YVR/YVW A<rate>..G<rate>, YJR/YJW A<unit> B<name>) */
+static long num_par(const list *f, long max)
+{
+    const char *a = par(f, 'A');
+    return a && isint(a) && atol(a) >= 1 && atol(a) <= max ? atol(a) : 0;
+}
+static void put_line(const char *tab, char *line)
+{
+    list t; tload(tab, &t); ladd(&t, line); free(line);
+    lsort(&t, key0, 1); tsave(tab, &t); lfree(&t);
+}
+static u8 c_YHR(ctx *c, list *f)
+{
+    long n = num_par(f, 6);
+    if (!n) return err(c, 0x0C, 0, "%s A%s", f->v[0], par(f, 'A') ? par(f, 'A') : "");
+    list t, r = {0}; tload("header.txt", &t); int i = tfind(&t, n, key0);
+    if (i >= 0) split(t.v[i], '\t', &r);
+    while (r.n < 5) ladd(&r, r.n == 4 ? "1" : r.n >= 2 ? "0" : "");
+    rep(c, "\tA%ld\tB%s\tC%s\tD%s\tE%s", n, r.v[1], r.v[2], r.v[3], r.v[4]);
+    lfree(&r); lfree(&t); return 0;
+}
+static u8 c_YHW(ctx *c, list *f)
+{
+    long n = num_par(f, 6); char *s;
+    if (!n) return err(c, 0x0C, 0, "%s A%s", f->v[0], par(f, 'A') ? par(f, 'A') : "");
+    const char *b = par(f, 'B'), *w = par(f, 'C'), *h = par(f, 'D'), *e = par(f, 'E');
+    if (asprintf(&s, "%ld\t%s\t%d\t%d\t%d", n, b ? b : "", w && *w == '1', h && *h == '1', !e || *e != '0') < 0) return err(c, 0xEC, 0, "YHW");
+    put_line("header.txt", s); rep(c, ""); return 0;
+}
+static int rate_ok(const char *v)
+{
+    if (!strcmp(v, "REZERWA") || !strcmp(v, "ZWOLNIONA")) return 1;
+    int d = 0, i = 0;
+    while (isdigit((u8)v[i])) i++;
+    if (i < 1 || i > 2) return 0;
+    if (v[i] == ',') { while (isdigit((u8)v[i + 1 + d])) d++; if (d < 1 || d > 2) return 0; i += 1 + d; }
+    return v[i] == 0;
+}
+static u8 c_YVR(ctx *c, list *f)
+{
+    (void)f; list t; tload("vat.txt", &t); buf o = {0}; bstr(&o, "");
+    for (char L = 'A'; L <= 'G'; L++) {
+        const char *v = "REZERWA";
+        for (int i = 0; i < t.n; i++) if (t.v[i][0] == L && t.v[i][1] == '\t') v = t.v[i] + 2;
+        bpf(&o, "\t%c%s", L, v);
+    }
+    rep(c, "%s", o.s); free(o.s); lfree(&t); return 0;
+}
+static u8 c_YVW(ctx *c, list *f)
+{
+    for (int i = 1; i < f->n; i++)
+        if (f->v[i][0] < 'A' || f->v[i][0] > 'G' || !rate_ok(f->v[i] + 1)) return err(c, 0x0C, 0, "YVW %s", f->v[i]);
+    list t; tload("vat.txt", &t);
+    for (int i = 1; i < f->n; i++) {
+        int k; for (k = 0; k < t.n; k++) if (t.v[k][0] == f->v[i][0]) break;
+        char *s; if (asprintf(&s, "%c\t%s", f->v[i][0], f->v[i] + 1) < 0) break;
+        if (k < t.n) lset(&t, k, s); else ladd(&t, s);
+        free(s);
+    }
+    tsave("vat.txt", &t); lfree(&t); rep(c, ""); return 0;
+}
+static u8 c_YJR(ctx *c, list *f)
+{
+    long n = num_par(f, 16);
+    if (!n) return err(c, 0x0C, 0, "%s A%s", f->v[0], par(f, 'A') ? par(f, 'A') : "");
+    list t; tload("units.txt", &t); int i = tfind(&t, n, key0);
+    const char *v = i >= 0 && strchr(t.v[i], '\t') ? strchr(t.v[i], '\t') + 1 : "";
+    rep(c, "\tA%ld\tB%s", n, v); lfree(&t); return 0;
+}
+static u8 c_YJW(ctx *c, list *f)
+{
+    long n = num_par(f, 16); char *s; const char *b = par(f, 'B');
+    if (!n) return err(c, 0x0C, 0, "%s A%s", f->v[0], par(f, 'A') ? par(f, 'A') : "");
+    if (asprintf(&s, "%ld\t%s", n, b ? b : "") < 0) return err(c, 0xEC, 0, "YJW");
+    put_line("units.txt", s); rep(c, ""); return 0;
+}
+
 static const struct { const char *n; u8 (*h)(ctx *, list *); } CMDS[] = {
     {"XTR", c_XTR}, {"FNR", c_FNR}, {"AIR", c_AIR}, {"YCR", c_YCR}, {"YCW", c_YCW}, {"YPR", c_YPR},
     {"YPW", c_YPW}, {"YAR", c_YAR}, {"YAW", c_YAW}, {"YYR", c_YYR}, {"YYW", c_YYW}, {"XHR", c_XHR},
@@ -1229,6 +1311,7 @@ static const struct { const char *n; u8 (*h)(ctx *, list *); } CMDS[] = {
     {"RPP", c_RPP}, {"rPR", c_RPP}, {"VMT", c_VMT}, {"ABW", c_ABW}, {"YER", c_YER}, {"fMO", c_fok},
     {"fUM", c_fUM}, {"fSY", c_fSY}, {"fST", c_fST}, {"fOP", c_fOP}, {"fRE", c_fRE}, {"fWR", c_fWR},
     {"fCL", c_fCL}, {"fUL", c_fUL}, {"fOD", c_fOD}, {"fRD", c_fRD}, {"fMD", c_fMD},
+    {"YHR", c_YHR}, {"YHW", c_YHW}, {"YVR", c_YVR}, {"YVW", c_YVW}, {"YJR", c_YJR}, {"YJW", c_YJW},
 };
 /* one reply line per command, in order; stops at the first failing command */
 static u8 op_SendCMD(ctx *c)
