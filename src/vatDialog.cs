@@ -176,6 +176,8 @@ namespace ZALVATIA
 
 		private void bZapis_Click(object sender, EventArgs e)
 		{
+			// Cleared first so that bZapisDoKasy_Click sees a refused value as a failed save.
+			MainWnd.zapisPliku = false;
 			foreach (Control x in Controls)
 				if (x is ComboBox)
 				{
@@ -383,6 +385,9 @@ namespace ZALVATIA
 			bZapis.PerformClick();
 			try
 			{
+				// The register write runs only if this file save succeeded.
+				if (!MainWnd.zapisPliku)
+					return;
 				if (comm.zapisStawek())
 				{
 					info i = new info(this, Lang.ustawTekst("vatDialogProgrammedOK"));
