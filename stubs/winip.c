@@ -22,7 +22,8 @@
  *   meta.txt        key=value: nr, type, name, subgroup, unique, cpuid,
  *                   clock_offset (s), receipt (last receipt no), report
  *                   (next daily report no), record, plu_max, status (set
- *                   __OStatus bits, e.g. 71,163,164), ysr1/ysr2 (32 hex), repfile
+ *                   __OStatus bits, e.g. 71,163,164; __WylKasy
+ *                   adds 66), ysr1/ysr2 (32 hex), repfile
  *   articles.txt    article lines without '$' (key = field 0)
  *   depts.txt cashiers.txt addons.txt keys.txt    likewise
  *   cashtypes.txt   "D<n><GS>F<label>..." (key = D sub-field)
@@ -45,7 +46,8 @@
  *                   quantity/value are copied verbatim into the replies
  *                   (e.g. "2,000" "10,00"); '#' lines are comments.
  *                   SCD clears P and R, SDD clears D.
- *   printed.txt     one line per printout asked for (RRP, RPP, VMT A1)
+ *   printed.txt     one line per printout asked for (RRP, RPP, VMT A1); a
+ *                   printed daily report (RRP I1) also advances meta "report"
  *   fs/             the register file system (fMO..fUM); generated reports
  *                   are fs/RAP<n>.TXT, logs are read from fs/Logs/.
  * Errors: the code is returned and raport.txt (current directory) is written:
@@ -541,6 +543,13 @@ static u8 op_ONrRap(ctx *c) { rep(c, "%ld", mgeti("report")); return 0; }
 static u8 op_ONrRekor(ctx *c) { rep(c, "%ld", mgeti("record")); return 0; }
 static u8 op_OStatus(ctx *c) { for (int i = 0; i < 168; i++) rep(c, "%d\t%d", i, status_bit(i)); return 0; }
 static u8 op_ok(ctx *c) { (void)c; return 0; }
+/* switching off: status bit 66 "device switching off" stays set */
+static u8 op_WylKasy(ctx *c)
+{
+    (void)c; if (status_bit(66)) return 0;
+    char *s; if (asprintf(&s, "%s%s66", mget("status"), *mget("status") ? "," : "") > 0) { mset("status", s); free(s); }
+    return 0;
+}
 
 /* ---------- sales store ---------- */
 static int nonzero(const char *s) { char *t = strdup(s); for (char *p = t; *p; p++) if (*p == ',') *p = '.'; double v = atof(t); free(t); return v != 0; }
@@ -1027,7 +1036,9 @@ static u8 c_RRP(ctx *c, list *f)   /* RRP = print, rRP = into a file */
     const char *i = par(f, 'I'); char t = i ? i[0] : '1';
     char title[128]; snprintf(title, sizeof title, "%s (NIEFISKALNY)", report_title(t));
     if (f->v[0][0] == 'r') return report_file(c, title, NULL, t);
-    print_line(f, title); rep(c, ""); return 0;
+    print_line(f, title);
+    if (t == '1') mseti("report", mgeti("report") + 1);
+    rep(c, ""); return 0;
 }
 static int yymmdd(const char *s, struct tm *m)
 {
@@ -1377,7 +1388,7 @@ F2(__ONrParag, OUT, op_ONrParag)
 F2(__ONrRap, OUT, op_ONrRap)
 F2(__ONrRekor, OUT, op_ONrRekor)
 F1(__X000037X, op_UstawZegar)
-F1(__WylKasy, op_ok)
+F1(__WylKasy, op_WylKasy)
 F2(__OSprzPod, OUT, op_ok)
 F2(__SendCMD, OUT, op_SendCMD)
 F2(__X000038X, OUT, op_ok)
