@@ -87,8 +87,9 @@ namespace ZALVATIA
                             String newLine;
                             // A leading "\0" marks a line to be drawn red in the larger font. The
                             // marker is removed before display and is only seen at the start of a
-                            // line.
-                            if (line.StartsWith("\0"))
+                            // line. The test is ordinal: a culture comparison ignores "\0" and
+                            // finds it at the start of every line.
+                            if (line.StartsWith("\0", StringComparison.Ordinal))
                                 newLine = line.Substring(1);
                             else
                                 newLine = line;
@@ -97,7 +98,7 @@ namespace ZALVATIA
                             // After AppendText the last newLine.Length characters are the line
                             // just added, so only that line is selected and coloured.
                             poleStan.Select(poleStan.Text.Length - newLine.Length, newLine.Length);
-                            if (line.StartsWith("\0"))
+                            if (line.StartsWith("\0", StringComparison.Ordinal))
                             {
                                 poleStan.SelectionColor = Color.Red;
                                 poleStan.SelectionFont = errorFont;
@@ -361,7 +362,8 @@ namespace ZALVATIA
                           };
                   
                     t.Start();
-                    setTitle(Lang.ustawTekst("currentStateDialogTitle1"));
+                    // typ 1 is opened as the electronic copy status and carries its own title.
+                    setTitle(Lang.ustawTekst(typ == 1 ? "currentStateDialogTitle2" : "currentStateDialogTitle1"));
                     break;
 
                 case 2:
