@@ -147,6 +147,13 @@ namespace ZALVATIA
             {
                 if (!comm.opEnd)
                     return;
+                // Okno otwarte w tym czasie modalnie (info, podgląd) wyłącza pozostałe okna, a
+                // wyłączone okno nie daje się zamknąć: do tego czasu jest tylko ukryte.
+                if (!okno.Enabled)
+                {
+                    okno.Hide();
+                    return;
+                }
                 zegar.Stop();
                 okno.Close();
             };
