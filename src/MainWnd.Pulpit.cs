@@ -69,7 +69,7 @@ namespace ZALVATIA
             string[] pomoc = { "menuHelp" };
             dodajFunkcje(sciezka(kom, "menuConnectWithECR"), "functionToolTipConnect", o => polaczZKasa());
             dodajFunkcje(sciezka(kom, "menuDataExchange"), "functionToolTipDataExchange", o => new deForm(this).ShowDialog());
-            dodajFunkcje(sciezka(kom, "menuTurnOffECR"), "functionToolTipECRShutdown", o => wykonaj(comm.wylaczenieKasy));
+            dodajFunkcje(sciezka(kom, "menuTurnOffECR"), "functionToolTipECRShutdown", o => wylaczKase());
             dodajFunkcje(sciezka(kom, "menuExit"), "functionToolTipExit", o => Close());
             dodajFunkcje(sciezka(dane, "menuDelTempFiles"), null, o => usunPlikiTymczasowe(true));
             dodajFunkcje(sciezka(edycja, "menuEditPayments"), "functionToolTipPaymentsEdit", o => new paymentEdit(this).ShowDialog());
@@ -327,8 +327,19 @@ namespace ZALVATIA
             if (!isConnected())
                 return;
             formDatePicker miesiac = new formDatePicker(this, true);
+            // Raport miesięczny bierze tylko rok i miesiąc (yyMM), jak raportPoprzedniMiesiacWydruk.
             if (miesiac.ShowDialog() == DialogResult.OK)
-                wykonaj(() => comm.raportMiesiecznyWydruk(false, miesiac.datap.Replace(".", "")));
+                wykonaj(() => comm.raportMiesiecznyWydruk(false, miesiac.datap.Replace(".", "").Substring(0, 4)));
+        }
+
+        private void wylaczKase()
+        {
+            if (!isConnected())
+                return;
+            if (comm.wylaczenieKasy())
+                new info(this, Lang.ustawTekst("infoECRTurnedOff")).ShowDialog();
+            else
+                new blad(this, Lang.ustawTekst("errorECRTurnOffError") + constants.getErrorCode()).ShowDialog();
         }
     }
 }
