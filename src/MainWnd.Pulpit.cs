@@ -98,6 +98,7 @@ namespace ZALVATIA
             dodajFunkcje(sciezka(raporty, "menuDescriptionsReport"), "functionToolTipDescriptionsReport", o => drukuj(comm.c_raportOpisowStalych));
             dodajFunkcje(sciezka(serwis, "menuComputerCounters", "menuComputerCountersRead"), "functionToolTipSaleCountersRead", o => wykonaj(() => comm.odczytLicznikowSprzedazy() && comm.odczytLicznikowDzialow() && comm.odczytZwrotowOpakowan()));
             dodajFunkcje(sciezka(serwis, "menuComputerCounters", "menuComputerCountersView"), "functionToolTipSaleCountersView", o => new countersViewDialog(this).ShowDialog());
+            dodajFunkcje(sciezka(serwis, "onlineMenuLogs", "onlineMenuLogsread"), "onlineLogsReadDescription", o => { if (isConnected()) new oknoLogowOdczyt(this).ShowDialog(); });
             dodajFunkcje(sciezka(pomoc, "menuOptions"), "functionToolTipOptions", o => opcjeProgramu());
             dodajFunkcje(sciezka(pomoc, "menuAbout"), null, o => new OProgramie(this).ShowDialog());
 
