@@ -453,9 +453,9 @@ namespace ZALVATIA
             saveFileDialog1.OverwritePrompt = true;
             saveFileDialog1.Title = Lang.ustawTekst("onlineLogsReadSaveToFileTitle");
             saveFileDialog1.RestoreDirectory = true;
-            // Colons and dots are stripped from the current date and time so they can be part of
-            // the file name.
-            saveFileDialog1.FileName = Application.StartupPath + "\\ECRLog_" + comm.numerUnikatowy + "_" + DateTime.Now.ToString().Replace(":", "").Replace(".", "") + ".zip";
+            // The current date and time as digits only (e.g. "13122025 215500"), in any culture,
+            // so they can be part of the file name.
+            saveFileDialog1.FileName = Application.StartupPath + "\\ECRLog_" + comm.numerUnikatowy + "_" + DateTime.Now.ToString("ddMMyyyy HHmmss") + ".zip";
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 odczyt(saveFileDialog1.FileName, true);
