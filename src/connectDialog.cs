@@ -267,6 +267,8 @@ namespace ZALVATIA
                     return false;
                 }
                 MainWnd.polaczonyZKasa = true;
+                // Nazwa i numer unikatowy kasy, których używa np. nazwa pliku z logami.
+                comm.testPolaczenia(ref comm.nazwaKasy, ref comm.numerUnikatowy);
                 glowne.ustawTypKasy();
                 if (zamknij)
                     DialogResult = DialogResult.OK;
