@@ -308,9 +308,21 @@ namespace ZALVATIA
             return wynik;
         }
 
+        /// <summary>
+        /// Wydruk raportu na kasie; jak raporty okresowe czeka na koniec wydruku i potwierdza go.
+        /// </summary>
         private void drukuj(char raport)
         {
-            wykonaj(() => comm.drukujRaport(raport, comm.c_kasa));
+            if (!isConnected())
+                return;
+            if (!comm.drukujRaport(raport, comm.c_kasa))
+            {
+                new blad(this, constants.getErrorCode()).ShowDialog();
+                return;
+            }
+            waitForPrintToEnd();
+            if (waitingForPrintOK && ustawienia.potwierdzajZapis)
+                new info(this, Lang.ustawTekst("reportHasBeenPrinted")).ShowDialog();
         }
 
         private void podgladRaportuStanuModulu()
