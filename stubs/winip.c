@@ -233,7 +233,7 @@ static void state_init(void)
              "fA1800\x1e" "B1800\x1e" "C900\x1e" "D900\ng 1\x1e!1\x1e\"1\x1e#1\ni 0\x1e!0\n"
              "jA3\x1e" "BELZABK10\x1e" "C4321\nk 0\nnA2\no 0\x1e!0\npA0000-00-000000\x1e" "B12345678\n"
              "q 0\x1e!0\nrA\n");
-        seed("ya.txt", "a 0\x1e!0\x1e\"0\x1e#1\x1e$0\x1e%0\x1e&0\x1e'0\nbA10,0\x1e" "B10,0\x1e" "C0,00\x1e" "D0\x1e" "E6\x1e" "F0,00\n");
+        seed("ya.txt", "a 0\x1e!0\x1e\"0\x1e#1\x1e$0\x1e%0\x1e&0\x1e'0\nbA10\x1e" "B10\x1e" "C0\x1e" "D0\x1e" "E6\x1e" "F0,00\n");
         seed("yy.txt", "a 0\x1e!1\x1e#0\x1e,1\x1e(0\x1e)0\x1e*0\x1e+1\x1e-0\nbAEUR\x1e" "B0\x1e" "C0000000000\ncB000000\x1e" "C\x1e" "D0\n");
         seed("pk.txt", "27\t29\t\t23\t24\n");
         seed("addons.txt", "1\t\t0\t0\t0\n2\t\t0\t0\t0\n3\t\t0\t0\t0\n4\t\t0\t0\t0\n5\t\t0\t0\t0\n6\t\t0\t0\t0\n");
