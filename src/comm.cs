@@ -1598,15 +1598,18 @@ namespace ZALVATIA
                     {
                         numerKasyTmp = zapiszNumerKasy(numerKasyTmp);
                     }
-                    if (numerKasyTmp == null)
+                    // zapiszNumerKasy gives "" when the register refuses the number. The number is
+                    // taken from the file once, so a later write without an id$ line leaves it.
+                    if (string.IsNullOrEmpty(numerKasyTmp))
                     {
                         flag = false;
                     }
-                    else
+                    else if (flag)
                     {
                         fileFunctions.numerKasy = numerKasyTmp;
                         fileFunctions.zapiszKonfig();
                     }
+                    numerKasyTmp = null;
                 }
                 if (flag)
                 {
