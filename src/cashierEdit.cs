@@ -12,6 +12,10 @@ namespace ZALVATIA
 		private const int nameLenght = 19;
 		private const int passLength = 13;
 		private bool zapisDoKasy;
+		/// <summary>
+		/// Set by bZapisz_Click once the file is written; a refused or failed save leaves it false.
+		/// </summary>
+		private bool zapisano;
 		private DataGridViewComboBoxColumn kolumnaRodzajow;
 		private Dictionary<int, string> rodzajeKasjerow = new Dictionary<int, string>();
 		private string naglowek = constants.naglowekDomyslny;
@@ -71,6 +75,7 @@ namespace ZALVATIA
 
 		private void bZapisz_Click(object sender, EventArgs e)
 		{
+			this.zapisano = false;
 			// Check for duplicate names
 			for (int i = 0; i < cashierEdit.cashierCount(); ++i)
 			{
@@ -170,6 +175,7 @@ namespace ZALVATIA
 					new blad((Okno)this, Lang.ustawTekst("errorWritingFile") + ex.Message).ShowDialog();
 				return;
 			}
+			this.zapisano = true;
 			if (MainWnd.ustawienia.potwierdzajZapis && !this.zapisDoKasy)
 				new info((Okno)this, Lang.ustawTekst("infoDataSaved")).ShowDialog();
 			if (!MainWnd.ustawienia.zamykajOkna || this.zapisDoKasy)
@@ -241,6 +247,16 @@ namespace ZALVATIA
 				// match an item raise DataError, which resets them to item 0.
 				for (int index = 0; index < 8; ++index)
 					this.kolumnaRodzajow.Items[index] = (object)this.getTypeName(index + 1);
+				// Cells made before this keep their own copy of the list (Mono does not pass
+				// column changes on), so the drop-down lists get the new names too.
+				object[] nazwyRodzajow = new object[this.kolumnaRodzajow.Items.Count];
+				this.kolumnaRodzajow.Items.CopyTo(nazwyRodzajow, 0);
+				foreach (DataGridViewRow wiersz in this.daneKasjerow.Rows)
+				{
+					DataGridViewComboBoxCell komorka = (DataGridViewComboBoxCell)wiersz.Cells[cashierEdit.KOLUMNA_RODZAJ];
+					komorka.Items.Clear();
+					komorka.Items.AddRange(nazwyRodzajow);
+				}
 			}
 			if (File.Exists(constants.plikKasjerow))
 			{
@@ -354,6 +370,12 @@ namespace ZALVATIA
 			// confirmation and does not close the dialog; it also refills kasjerzyDoSkasowania,
 			// which the logic below depends on.
 			this.bZapisz.PerformClick();
+			// A save refused by the checks above (it has shown why) sends nothing to the register.
+			if (!this.zapisano)
+			{
+				this.zapisDoKasy = false;
+				return;
+			}
 			// A file holding only one line has the header and no cashier rows, so there is nothing
 			// to program.
 			if (fileFunctions.getNumOfLines(constants.plikKasjerow) == 1)
@@ -417,7 +439,8 @@ namespace ZALVATIA
 			if (!MainWnd.obiektMain.isConnected())
 				return;
 			fileFunctions.zapiszKonfigSerwisSpecialny();
-			if (!comm.odczytKasjerow())
+			// The cashier types are read too, so the type column shows the register's names.
+			if (!comm.odczytRodzajow() || !comm.odczytKasjerow())
 			{
 				new blad((Okno)this, constants.getErrorCode()).ShowDialog();
 			}
