@@ -2428,6 +2428,7 @@ namespace ZALVATIA
                 case "duplicateDialogTitleBarcodes": return "Duplikaty kodów kreskowych";
                 case "duplicateDialogChangeCode": return "&Zmień kod";
                 case "duplicateDialogZeroCode": return "Z&eruj kod";
+                case "duplicateCodeCannotRemove": return "Nie można usunąć podstawowego kodu kreskowego";
                 case "itemEditDialogNoCodeDuplicates": return "Nie wystąpiły duplikaty kodów";
                 // The caller appends the assigned number.
                 case "newRegistrationNumberAssigned": return "Numer ewidencyjny: ";

@@ -33,8 +33,11 @@ namespace ZALVATIA
 
             Owner = owner;
             Opacity = (double)MainWnd.ustawienia.nieprzezroczystosc;
-            this.AutoScaleDimensions = new SizeF(96F, 96F);
+            // The mode is switched first: the designer left the Font mode, and new dimensions set
+            // while it is still on are applied at once (under Mono), shrinking the window to a few
+            // pixels.
             this.AutoScaleMode = AutoScaleMode.Dpi;
+            this.AutoScaleDimensions = new SizeF(96F, 96F);
 
             setTitle(Lang.ustawTekst("addBarcodesTitle"));
             bOdczytKodow.Text = Lang.ustawTekst("addBarcodesReadFromECR");
@@ -396,7 +399,8 @@ namespace ZALVATIA
             }
 
             // wczytaj dane z kasy
-            comm.opEnd = false;
+            // comm.opEnd is left alone: this runs right after a register read, and clearing the
+            // flag then kept the "wait" splash, which closes when it sees the flag set, open.
             dgvDaneKodow.Rows.Clear();
             if (File.Exists(constants.plikBazy))
             {

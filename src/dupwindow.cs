@@ -306,9 +306,10 @@ namespace ZALVATIA
         private void daneTowarow_SelectionChanged( object sender, System.EventArgs e )
         {
             bool enable = false;
-            // Delete is enabled when at least one selected row has a PLU without the tab prefix.
+            // Delete is enabled when at least one selected row has a PLU without the tab prefix. A
+            // row being added can be selected before its values are set, so a null PLU is skipped.
             foreach( object o in daneTowarow.SelectedRows )
-                if( !((DataGridViewRow)o).Cells[KOLUMNA_PLU].Value.ToString().StartsWith("\t") )
+                if( ((DataGridViewRow)o).Cells[KOLUMNA_PLU].Value != null && !((DataGridViewRow)o).Cells[KOLUMNA_PLU].Value.ToString().StartsWith("\t") )
                     enable = true;
             bUsun.Enabled = enable;
         }
