@@ -45,13 +45,15 @@ namespace ZALVATIA
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
 
 			// przy włączaniu okna formatki od razu rozpoczynamy otwieranie pliku (na moim słabym kompie uruchamianie ischona commonDialog'a zabiera kupę czasu)
-			System.Threading.Thread t = new System.Threading.Thread(otworz);
-			t.Start();
+			// The dialog is opened once the window is shown, on the window's own thread: a worker
+			// started here could reach otworz before the button has a handle, and then open the
+			// dialog on the worker thread.
+			Shown += delegate { otworz(); };
 
 		}
 		private void otworz()
 		{
-			// The constructor runs this on a worker thread, so the click has to be marshalled onto
+			// Shown runs this on the window's thread. A call from another thread is marshalled onto
 			// the thread that owns the button; Invoke blocks until the open dialog has finished.
 			if (bOtworz.InvokeRequired)
 			{
