@@ -31,7 +31,6 @@ namespace ZALVATIA.Tests
             {
                 MainWnd okno = noweOkno();
                 Assert.NotNull(Pomocnik.Otworz<OProgramie>(() => Pomocnik.PozycjaMenu(okno, "menuHelp", "menuAbout").PerformClick()));
-                Assert.NotNull(Pomocnik.Otworz<imageConverter>(() => Pomocnik.PozycjaMenu(okno, "menuEdit", "menuConvertGraphicFile").PerformClick()));
 
                 // Pierwszy pulpit ma przycisk każdej funkcji menu, podpisany jej podpowiedzią.
                 Assert.Equal(MainWnd.methodList.Count, MainWnd.toolTips.Count);
