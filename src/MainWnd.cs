@@ -148,13 +148,13 @@ namespace ZALVATIA
                 if (!comm.opEnd)
                     return;
                 // Okno otwarte w tym czasie modalnie (info, podgląd) wyłącza pozostałe okna, a
-                // wyłączone okno nie daje się zamknąć: do tego czasu jest tylko ukryte.
+                // wyłączone okno nie daje się zamknąć: do tego czasu jest tylko ukryte. Zegar
+                // próbuje zamknąć okno, aż się zamknie (FormClosed go usuwa).
                 if (!okno.Enabled)
                 {
                     okno.Hide();
                     return;
                 }
-                zegar.Stop();
                 okno.Close();
             };
             okno.FormClosed += delegate { zegar.Dispose(); if (splash == okno) splash = null; };
