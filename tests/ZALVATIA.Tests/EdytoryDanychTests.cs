@@ -404,7 +404,7 @@ namespace ZALVATIA.Tests
                     pole<DateTimePicker>(u, "dataPrzegladu").Value = new DateTime(2027, 3, 15);
                     pole<TextBox>(u, "tInfoSerwisowe").Text = "SERWIS 123";
                     Pomocnik.Kliknij(u, "bOnlineLANPobierzUstawienia_Click");
-                    ip = pole<poleIP>(u, "tOnlineLANIP").Text;
+                    ip = pole<poleIP>(u, "tOnlineLANIP").getText();
                     pole<RadioButton>(u, "rSocket1UslugaProtokol").Checked = true;
                     pole<NumericUpDown>(u, "nSocket1NumerPortu").Value = 2000;
                     pole<TextBox>(u, "tSocket1AdresSerwera").Text = "serwer.pl";
@@ -435,7 +435,7 @@ namespace ZALVATIA.Tests
                     Assert.Equal("7", pole<TextBox>(u, "tIdentyfikator").Text);
                     Assert.Equal(new DateTime(2027, 3, 15), pole<DateTimePicker>(u, "dataPrzegladu").Value.Date);
                     Assert.Equal("SERWIS 123", pole<TextBox>(u, "tInfoSerwisowe").Text);
-                    Assert.Equal(ip, pole<poleIP>(u, "tOnlineLANIP").Text);
+                    Assert.Equal(ip, pole<poleIP>(u, "tOnlineLANIP").getText());
                     Assert.True(pole<RadioButton>(u, "rSocket1UslugaProtokol").Checked);
                     Assert.Equal(2000, pole<NumericUpDown>(u, "nSocket1NumerPortu").Value);
                     Assert.Equal("serwer.pl", pole<TextBox>(u, "tSocket1AdresSerwera").Text);
