@@ -1055,6 +1055,35 @@ namespace ZALVATIA
         }
 
         /// <summary>
+        /// Reply file to the text of a screen's file: "#" lines unchanged, and each "$" line as
+        /// "$" + the values of the fields keyed by klucze, in that order, tab-separated; a field
+        /// missing from the reply takes its value from domyslne.
+        /// </summary>
+        private static string polaOdpowiedzi(string plik, string klucze, params string[] domyslne)
+        {
+            string str = "";
+            foreach (string s in File.ReadAllLines(plik, constants.codePageLatin2))
+            {
+                if (!s.StartsWith("$"))
+                {
+                    str = str + s + "\r\n";
+                    continue;
+                }
+                string[] pola = (string[])domyslne.Clone();
+                foreach (string pole in s.Split(new char[] { '\t' }))
+                {
+                    int k = pole == "" ? -1 : klucze.IndexOf(pole[0]);
+                    if (k >= 0)
+                    {
+                        pola[k] = pole.Substring(1);
+                    }
+                }
+                str = str + "$" + string.Join("\t", pola) + "\r\n";
+            }
+            return str;
+        }
+
+        /// <summary>
         /// Six "YHR A&lt;line&gt;" commands. Each reply "$\tA1\tB&lt;text&gt;\tC&lt;wide&gt;\tD&lt;high&gt;\tE&lt;centre&gt;"
         /// becomes the headerForm line "$1\t&lt;text&gt;\t&lt;wide&gt;\t&lt;high&gt;\t&lt;centre&gt;".
         /// </summary>
@@ -1076,28 +1105,8 @@ namespace ZALVATIA
                 logujDane("Odczyt naglowka", new string[] { konfig, outputfile });
                 if (errorCode == 0)
                 {
-                    string str = "";
-                    foreach (string s in File.ReadAllLines(outputfile, constants.codePageLatin2))
-                    {
-                        if (s.StartsWith("$"))
-                        {
-                            // Missing flags: normal width and height, centred.
-                            string[] pola = new string[] { "", "", "0", "0", "1" };
-                            foreach (string pole in s.Split(new char[] { '\t' }))
-                            {
-                                int k = pole == "" ? -1 : "ABCDE".IndexOf(pole[0]);
-                                if (k >= 0)
-                                {
-                                    pola[k] = pole.Substring(1);
-                                }
-                            }
-                            str = str + "$" + string.Join("\t", pola) + "\r\n";
-                        }
-                        else
-                        {
-                            str = str + s + "\r\n";
-                        }
-                    }
+                    // Missing flags: normal width and height, centred.
+                    string str = polaOdpowiedzi(outputfile, "ABCDE", "", "", "0", "0", "1");
                     File.WriteAllText(constants.plikNaglowka, str, constants.codePage);
                 }
                 return (errorCode == 0);
@@ -1129,28 +1138,8 @@ namespace ZALVATIA
                 logujDane("Odczyt stawek", new string[] { konfig, outputfile });
                 if (errorCode == 0)
                 {
-                    string str = "";
-                    foreach (string s in File.ReadAllLines(outputfile, constants.codePageLatin2))
-                    {
-                        if (s.StartsWith("$"))
-                        {
-                            string[] stawki = new string[] { vatDialog.stawkaRezerwa, vatDialog.stawkaRezerwa, vatDialog.stawkaRezerwa,
-                                vatDialog.stawkaRezerwa, vatDialog.stawkaRezerwa, vatDialog.stawkaRezerwa, vatDialog.stawkaRezerwa };
-                            foreach (string pole in s.Split(new char[] { '\t' }))
-                            {
-                                int k = pole == "" ? -1 : "ABCDEFG".IndexOf(pole[0]);
-                                if (k >= 0)
-                                {
-                                    stawki[k] = pole.Substring(1);
-                                }
-                            }
-                            str = str + "$" + string.Join("\t", stawki) + "\r\n";
-                        }
-                        else
-                        {
-                            str = str + s + "\r\n";
-                        }
-                    }
+                    string r = vatDialog.stawkaRezerwa;
+                    string str = polaOdpowiedzi(outputfile, "ABCDEFG", r, r, r, r, r, r, r);
                     // vatDialog reads this file with the default encoding; the rates are plain ASCII.
                     File.WriteAllText(constants.plikStawek, str);
                 }
@@ -1185,31 +1174,7 @@ namespace ZALVATIA
                 logujDane("Odczyt jednostek", new string[] { konfig, outputfile });
                 if (errorCode == 0)
                 {
-                    string str = "";
-                    foreach (string s in File.ReadAllLines(outputfile, constants.codePageLatin2))
-                    {
-                        if (s.StartsWith("$"))
-                        {
-                            string numer = "";
-                            string nazwa = "";
-                            foreach (string pole in s.Split(new char[] { '\t' }))
-                            {
-                                if (pole.StartsWith("A"))
-                                {
-                                    numer = pole.Substring(1);
-                                }
-                                else if (pole.StartsWith("B"))
-                                {
-                                    nazwa = pole.Substring(1);
-                                }
-                            }
-                            str = str + "$" + numer + "\t" + nazwa + "\r\n";
-                        }
-                        else
-                        {
-                            str = str + s + "\r\n";
-                        }
-                    }
+                    string str = polaOdpowiedzi(outputfile, "AB", "", "");
                     File.WriteAllText(constants.plikJednostek, str, constants.codePage);
                 }
                 return (errorCode == 0);
