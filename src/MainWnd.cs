@@ -193,8 +193,16 @@ namespace ZALVATIA
         {
             if (comm.kodModelu() < 0 || constants.typUrzadzenia() != null)
                 return false;
-            ustawStatus(fileFunctions.opisPolaczenia.Replace("\n", ": ") + "   " + Lang.ustawTekst("statusNumber") + " " + fileFunctions.numerKasy);
+            pokazPolaczenie();
             return true;
+        }
+
+        /// <summary>
+        /// Pasek stanu: opis połączenia i numer kasy.
+        /// </summary>
+        public void pokazPolaczenie()
+        {
+            ustawStatus(fileFunctions.opisPolaczenia.Replace("\n", ": ") + "   " + Lang.ustawTekst("statusNumber") + " " + fileFunctions.numerKasy);
         }
 
         /// <summary>

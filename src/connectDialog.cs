@@ -269,7 +269,8 @@ namespace ZALVATIA
                 MainWnd.polaczonyZKasa = true;
                 // Nazwa i numer unikatowy kasy, których używa np. nazwa pliku z logami.
                 comm.testPolaczenia(ref comm.nazwaKasy, ref comm.numerUnikatowy);
-                glowne.ustawTypKasy();
+                // Model już odczytany i sprawdzony wyżej: zostaje tylko pasek stanu.
+                glowne.pokazPolaczenie();
                 if (zamknij)
                     DialogResult = DialogResult.OK;
                 return true;
