@@ -96,9 +96,9 @@ namespace ZALVATIA
             cbParzystosc.Items.AddRange(parzystosci);
             TabPage mux = zakladki.TabPages[1];
             etykieta(mux, "connectDialogLabelGroupMUXType", 5, 105);
-            rMux4 = pole(mux, new mRadioButton(), 180, 103, 90);
+            rMux4 = pole(mux, new mRadioButton(), 150, 103, 90);
             rMux4.Text = Lang.ustawTekst("connectDialogLabelMUX4");
-            rMux8 = pole(mux, new mRadioButton(), 280, 103, 90);
+            rMux8 = pole(mux, new mRadioButton(), 270, 103, 90);
             rMux8.Text = Lang.ustawTekst("connectDialogLabelMUX8");
             etykieta(mux, "connectDialogMUXChannelLabel", 5, 135);
             nKanal = pole(mux, new mNumericUpDown(), 200, 133, 60);

@@ -508,7 +508,7 @@ namespace ZALVATIA
             this.labelSzerokiGenerator.AutoSize = true;
             this.labelSzerokiGenerator.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.labelSzerokiGenerator.ForeColor = System.Drawing.Color.Yellow;
-            this.labelSzerokiGenerator.Location = new System.Drawing.Point(369, 30);
+            this.labelSzerokiGenerator.Location = new System.Drawing.Point(580, 30);
             this.labelSzerokiGenerator.Name = "labelSzerokiGenerator";
             this.labelSzerokiGenerator.Size = new System.Drawing.Size(75, 32);
             this.labelSzerokiGenerator.TabIndex = 6;
@@ -520,7 +520,7 @@ namespace ZALVATIA
             this.labelWysokiGenerator.AutoSize = true;
             this.labelWysokiGenerator.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.labelWysokiGenerator.ForeColor = System.Drawing.Color.Yellow;
-            this.labelWysokiGenerator.Location = new System.Drawing.Point(445, 30);
+            this.labelWysokiGenerator.Location = new System.Drawing.Point(661, 30);
             this.labelWysokiGenerator.Name = "labelWysokiGenerator";
             this.labelWysokiGenerator.Size = new System.Drawing.Size(75, 32);
             this.labelWysokiGenerator.TabIndex = 7;
@@ -530,7 +530,7 @@ namespace ZALVATIA
             // 
             this.hLine1.Location = new System.Drawing.Point(15, 73);
             this.hLine1.Name = "hLine1";
-            this.hLine1.Size = new System.Drawing.Size(494, 31);
+            this.hLine1.Size = new System.Drawing.Size(703, 31);
             this.hLine1.TabIndex = 8;
             this.hLine1.Tag = "1";
             // 
@@ -538,7 +538,7 @@ namespace ZALVATIA
             // 
             this.hLine2.Location = new System.Drawing.Point(15, 110);
             this.hLine2.Name = "hLine2";
-            this.hLine2.Size = new System.Drawing.Size(494, 31);
+            this.hLine2.Size = new System.Drawing.Size(703, 31);
             this.hLine2.TabIndex = 9;
             this.hLine2.Tag = "2";
             // 
@@ -546,7 +546,7 @@ namespace ZALVATIA
             // 
             this.hLine3.Location = new System.Drawing.Point(15, 147);
             this.hLine3.Name = "hLine3";
-            this.hLine3.Size = new System.Drawing.Size(494, 31);
+            this.hLine3.Size = new System.Drawing.Size(703, 31);
             this.hLine3.TabIndex = 10;
             this.hLine3.Tag = "3";
             // 
@@ -554,7 +554,7 @@ namespace ZALVATIA
             // 
             this.hLine4.Location = new System.Drawing.Point(15, 184);
             this.hLine4.Name = "hLine4";
-            this.hLine4.Size = new System.Drawing.Size(494, 31);
+            this.hLine4.Size = new System.Drawing.Size(703, 31);
             this.hLine4.TabIndex = 11;
             this.hLine4.Tag = "4";
             // 
@@ -562,7 +562,7 @@ namespace ZALVATIA
             // 
             this.hLine5.Location = new System.Drawing.Point(15, 221);
             this.hLine5.Name = "hLine5";
-            this.hLine5.Size = new System.Drawing.Size(494, 31);
+            this.hLine5.Size = new System.Drawing.Size(703, 31);
             this.hLine5.TabIndex = 12;
             this.hLine5.Tag = "5";
             // 
@@ -570,7 +570,7 @@ namespace ZALVATIA
             // 
             this.hLine6.Location = new System.Drawing.Point(15, 258);
             this.hLine6.Name = "hLine6";
-            this.hLine6.Size = new System.Drawing.Size(494, 31);
+            this.hLine6.Size = new System.Drawing.Size(703, 31);
             this.hLine6.TabIndex = 13;
             this.hLine6.Tag = "6";
             // 
@@ -596,7 +596,7 @@ namespace ZALVATIA
             this.bZamknij.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.bZamknij.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.bZamknij.ForeColor = System.Drawing.Color.Yellow;
-            this.bZamknij.Location = new System.Drawing.Point(530, 1);
+            this.bZamknij.Location = new System.Drawing.Point(748, 1);
             this.bZamknij.Name = "bZamknij";
             this.bZamknij.Size = new System.Drawing.Size(26, 25);
             this.bZamknij.TabIndex = 15;
@@ -665,7 +665,7 @@ namespace ZALVATIA
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.CancelButton = this.bZamknij;
-            this.ClientSize = new System.Drawing.Size(553, 373);
+            this.ClientSize = new System.Drawing.Size(779, 373);
             this.Controls.Add(this.bKontynuuj);
             this.Controls.Add(this.bOdczyt);
             this.Controls.Add(this.bZapiszDoKasy);

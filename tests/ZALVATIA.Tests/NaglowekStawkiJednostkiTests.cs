@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Threading;
@@ -74,13 +75,25 @@ namespace ZALVATIA.Tests
                 {
                     for (int i = 0; i < 6; i++)
                         linie(f)[i].tLinia.Text = teksty[i];
+                    foreach (string pole in new[] { "cSzerokiGenerator", "cWysokiGenerator" })
+                    {
+                        // Pole wyboru musi być widoczne w swojej linii i w oknie, by dało się je kliknąć.
+                        CheckBox c = Pomocnik.Pole<CheckBox>(linie(f)[0], pole);
+                        Rectangle r = c.RectangleToScreen(c.ClientRectangle);
+                        Assert.True(linie(f)[0].RectangleToScreen(linie(f)[0].ClientRectangle).Contains(r), pole);
+                        Assert.True(f.RectangleToScreen(f.ClientRectangle).Contains(r), pole);
+                    }
                     Pomocnik.Pole<CheckBox>(linie(f)[0], "cSzerokiGenerator").Checked = true;
+                    Pomocnik.Pole<CheckBox>(linie(f)[1], "cWysokiGenerator").Checked = true;
                     Pomocnik.Pole<CheckBox>(linie(f)[4], "cCentruj").Checked = true;
                     Pomocnik.Kliknij(f, "bZapiszDoKasy_Click");
                     Pomocnik.Kliknij(f, "bWydruk_Click");
                 }, komunikaty);
                 Assert.Empty(komunikaty);
                 Assert.Contains("RAPORT KONTROLNY NAGLOWKA", File.ReadAllText(stanKasy(k, "printed.txt")));
+                string[] wKasie = File.ReadAllLines(stanKasy(k, "header.txt"));
+                Assert.EndsWith("\t1\t0\t0", wKasie[0]);
+                Assert.EndsWith("\t0\t1\t0", wKasie[1]);
 
                 File.Delete(constants.plikNaglowka);
                 Assert.NotNull(Pomocnik.Otworz<headerForm>(() => edycja(okno, "menuEditHeader").PerformClick(), f =>
@@ -90,6 +103,7 @@ namespace ZALVATIA.Tests
                     {
                         Assert.Equal(teksty[i], linie(f)[i].tLinia.Text);
                         Assert.Equal(i == 0, Pomocnik.Pole<CheckBox>(linie(f)[i], "cSzerokiGenerator").Checked);
+                        Assert.Equal(i == 1, Pomocnik.Pole<CheckBox>(linie(f)[i], "cWysokiGenerator").Checked);
                         Assert.Equal(i == 4, Pomocnik.Pole<CheckBox>(linie(f)[i], "cCentruj").Checked);
                     }
                 }, komunikaty));
