@@ -35,14 +35,14 @@ namespace ZALVATIA
             InitializeComponent();
         }
         /// <summary>
-        /// Buttons are 22 wide and placed right to left with 3-pixel gaps. If Location.X +
-        /// Size.Width is 580, close sits at 552, maximise at 527 and minimise at 502.
+        /// Buttons are 22 wide and placed right to left with 3-pixel gaps. If
+        /// ClientSize.Width is 580, close sits at 552, maximise at 527 and minimise at 502.
         /// </summary>
         public Okno(String t, Boolean pMinVis, Boolean pMaxVis, Boolean pCloseVis, Boolean sizeable)
             : this()
         {
             this.tytul = t;
-            int rightBound = this.Location.X + this.Size.Width;
+            int rightBound = this.ClientSize.Width;
             int topBound = this.Location.Y + 1;
             this.pClose.Location = new Point(rightBound - pClose.Size.Width - 6, topBound);
             this.pMax.Location = new Point(rightBound - 2 * pClose.Size.Width - 9, topBound);
@@ -107,8 +107,8 @@ namespace ZALVATIA
         /// </summary>
         protected void setButtons(Boolean pMinVis, Boolean pMaxVis, Boolean pCloseVis)
         {
-            int rightBound = this.Location.X + this.Width;
-            int topBound = this.Location.Y + 1;
+            int rightBound = this.ClientSize.Width;
+            int topBound = 1;
             this.pClose.Location = new Point(rightBound - pClose.Size.Width - 3, topBound);
             this.pMax.Location = new Point(rightBound - 2 * pClose.Size.Width - 6, topBound);
             this.pMin.Location = new Point(rightBound - 3 * pClose.Size.Width - 9, topBound);

@@ -25,6 +25,7 @@ namespace ZALVATIA.Tests
 
                 Assert.Same(okno, MainWnd.obiektMain);
                 Assert.True(okno.Visible);
+                Assert.InRange(Pomocnik.Pole<Button>(okno, "pClose").Right, 0, okno.ClientSize.Width);
                 Assert.True(MainWnd.ustawienia.zamykajOkna);
                 Assert.False(MainWnd.ustawienia.potwierdzajZapis);
                 Assert.Equal(0.9, okno.Opacity, 2);
