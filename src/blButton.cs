@@ -13,6 +13,7 @@ namespace ZALVATIA {
         public blButton(Color tlo)
             : this() {
             this.tlo = tlo;
+            BackColor = tlo;
         }
 
         /// <summary>
