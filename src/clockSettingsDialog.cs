@@ -64,11 +64,12 @@ namespace ZALVATIA
                         // comm.opEnd becomes true, and DoEvents keeps the splash and this window
                         // painting meanwhile.
                         comm.opEnd = false;
-                        new Thread(() =>
+                        Thread watek = new Thread(() =>
                         {
                             op = comm.ustawienieZegara(dt, true);
                             return;
-                        }).Start();
+                        });
+                        watek.Start();
                         MainWnd.obiektMain.pokazSplash(this);
 
                         while (!comm.opEnd)
@@ -76,6 +77,7 @@ namespace ZALVATIA
                             Application.DoEvents();
                             Thread.Sleep(200);
                         }
+                        watek.Join();
                     }
                     else
                         op = comm.ustawienieZegara(dt, true);
