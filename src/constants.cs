@@ -509,9 +509,8 @@ namespace ZALVATIA
             {
                 err2 = getReportErrorCode();
             }
-            // exErrorCode comes from the last getError call, which may have been made for an
-            // earlier error.
-            if (exErrorCode == 104)
+            // For these errors getReportErrorCode above has just set exErrorCode.
+            if ((err == 235 || err == 236) && exErrorCode == 104)
             {
                 err2 = Lang.ustawTekst("errorName104") + getExReportErrorCode();
             }
