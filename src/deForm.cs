@@ -555,7 +555,7 @@ namespace ZALVATIA {
                   commPicker.licznikUstawien=0;
                   watek.Join(5000);
                 } else {
-                  wynik=true;
+                  wynik=(liczbaPozycji==0);
                 }
                 if(wynik==true) {
                   stanPostepu[i].Text=Lang.ustawTekst("dataExchangeDialogOperationOK");
