@@ -57,6 +57,10 @@ namespace ZALVATIA {
     /// DivideByZeroException. The text is centred and raised 2 px.
     /// </summary>
     public void ustawProgres(int v) {
+      if(progres.InvokeRequired) {
+        progres.Invoke(new ustawProgresDelegate(ustawProgres),new object[] { v });
+        return;
+      }
       ustawProgresDel(v);
       int i=100*v/progres.Maximum;
       string s=i.ToString()+"%";
