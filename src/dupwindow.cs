@@ -150,7 +150,7 @@ namespace ZALVATIA
                 {
                     string plu = r.Cells[KOLUMNA_PLU].Value.ToString();
                     lista.Add(plu);
-                    listaPrzekaź.Add(new string[] { plu, r.Cells[KOLUMNA_KOD].Value.ToString() });
+                    listaPrzekaź.Add(new string[] { plu, System.Convert.ToString(r.Cells[KOLUMNA_KOD].Value) });
                 }
             if (lista.Count == 0)
             {
@@ -241,7 +241,10 @@ namespace ZALVATIA
             // With a single group there is nothing to choose, so it is renamed at once instead of
             // showing the this/all menu.
             if (towary.Count == 1)
+            {
                 zmianaNazwyTowaru(0);
+                wstaw(currItem);
+            }
             else
                 menuWybor.Show(MousePosition);
         }
