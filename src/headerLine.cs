@@ -22,6 +22,11 @@ namespace ZALVATIA
         private bool sprawdzajMaxLength;
 
         /// <summary>
+        /// Tooltip reused for the "characters left" hint.
+        /// </summary>
+        private readonly ToolTip ttZnaki = new ToolTip();
+
+        /// <summary>
         /// Maksymalna szerokość znaków dla sigma 3"
         /// </summary>
         public const int MAX_SZEROKOSC_SIGMA_3CALE = 64;
@@ -270,7 +275,7 @@ namespace ZALVATIA
             // The cap limits further typing only. Text was cut above to the device width, not to
             // this cap.
             if (tLinia.MaxLength > maxLengthDlaLinii)
-                tLinia.MaxLength = maxLengthDlaLinii;
+                tLinia.MaxLength = Math.Max(0, maxLengthDlaLinii);
 
             // Width has changed, so the box must be re-centred.
             centruj();
@@ -306,7 +311,7 @@ namespace ZALVATIA
                 switch (linia)
                 {
                     case 1:
-                        s += "va" + this.Tag + "\x1eb" + tLinia.Text + "\x1e";
+                        s += "va" + this.Tag + "\u001eb" + tLinia.Text + "\x1e";
                         break;
                     case 2:
                         s += "Ch" + tLinia.Text + "\x1e";
@@ -388,12 +393,12 @@ namespace ZALVATIA
         {
             if (sprawdzajMaxLength)
             {
-                // Goes negative when the text is longer than the cap. Each change creates a new
-                // tooltip shown for 500 ms, 20 px above the field.
+                // Goes negative when the text is longer than the cap. Each change shows the
+                // tooltip for 500 ms, 20 px above the field.
                 int i = maxLengthDlaLinii - tLinia.Text.Length;
                 if (i < 20)
                 {
-                    var tt = new ToolTip();
+                    var tt = ttZnaki;
                     tt.Show(Lang.ustawTekst("charactersLeft") + i.ToString(), tLinia, 0, -20, 500);
                 }
             }
