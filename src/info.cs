@@ -78,7 +78,8 @@ namespace ZALVATIA
         private void info_Shown(object sender, EventArgs e)
         {
             // Owner is activated first so the dialog ends up active above it.
-            Owner.Activate();
+            if (Owner != null)
+                Owner.Activate();
             Activate();
         }
     }
