@@ -318,6 +318,9 @@ namespace ZALVATIA
             }
             else
             {
+                if (daneTowarow.RowCount == 0)
+                    return;
+
                 int kolumna = 0;
 
                 // When the number column is hidden, the current cell must be in a visible column,
