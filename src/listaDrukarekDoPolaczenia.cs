@@ -49,14 +49,15 @@ namespace ZALVATIA
         private void dgvListaDrukarek_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // Column 2 is the Polacz button column. Single clicks elsewhere only select the row.
-            if (e.ColumnIndex == 2)
+            if (e.ColumnIndex == 2 && e.RowIndex >= 0)
                 wybierzDrukarke(e.RowIndex);
         }
 
         private void dgvListaDrukarek_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // A double click picks the row from any column.
-            wybierzDrukarke(e.RowIndex);
+            if (e.RowIndex >= 0)
+                wybierzDrukarke(e.RowIndex);
         }
 
       

@@ -107,6 +107,9 @@ namespace ZALVATIA.Tests
                     Assert.NotNull(Pomocnik.Otworz<listaDrukarekDoPolaczenia>(() => Pomocnik.Wywolaj(d, "wykryjUrzadzenia"), l =>
                     {
                         Assert.Single(oknoLaczenia.listaWidocznychDrukarek);
+                        // Dwuklik w nagłówek kolumny nie wybiera żadnej kasy.
+                        Pomocnik.Wywolaj(l, "dgvListaDrukarek_CellDoubleClick", null, new DataGridViewCellEventArgs(0, -1));
+                        Assert.Equal(DialogResult.None, l.DialogResult);
                         Pomocnik.Wywolaj(l, "wybierzDrukarke", 0);
                     }));
                     Assert.Equal(port, Pomocnik.Pole<ComboBox>(d, "cbPort").Text, ignoreCase: true);
