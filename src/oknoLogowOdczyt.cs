@@ -417,8 +417,9 @@ namespace ZALVATIA
                 });
                 tProcenty.Start();
                 // The calling thread waits here but keeps pumping messages, so the Invoke calls
-                // from ustawPostep are served and a Przerwij click can set opEnd.
-                while (!comm.opEnd)
+                // from ustawPostep are served and a Przerwij click can set opEnd. After a Przerwij
+                // click it still waits for the worker to end.
+                while (!comm.opEnd || t.IsAlive)
                 {
                     Application.DoEvents();
                     Thread.Sleep(500);
