@@ -127,6 +127,7 @@ namespace ZALVATIA
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Middle && toBeRemoved)
             {
+                toBeRemoved = false;
                 odepnijOdPulpituToolStripMenuItem.PerformClick();
                 return;
             }
@@ -146,12 +147,18 @@ namespace ZALVATIA
             // toBeRemoved ends the loop.
             while (toBeRemoved)
             {
-                this.Cursor = MainWnd.cur;
+                ustawKursor(MainWnd.cur);
                 System.Threading.Thread.Sleep(250);
-                this.Cursor = MainWnd.cur2;
+                ustawKursor(MainWnd.cur2);
                 System.Threading.Thread.Sleep(250);
             }
-            this.Cursor = System.Windows.Forms.Cursors.Default;
+            ustawKursor(System.Windows.Forms.Cursors.Default);
+        }
+
+        private void ustawKursor(Cursor c)
+        {
+            if (IsHandleCreated)
+                BeginInvoke((Action)(() => this.Cursor = c));
         }
 
         private void button_MouseMove(object sender, MouseEventArgs e)
@@ -194,7 +201,10 @@ namespace ZALVATIA
                     MainWnd.activeLanguage = (string)button.Tag;
                 // Only the register type wydru is acted on when parametry are present.
                 if ((int)Tag >= 0 || parametryFunkcji == null)
-                    klikniecie(e);
+                {
+                    if (klikniecie != null)
+                        klikniecie(e);
+                }
                 else if ((connOptions.typyKasy)parametryFunkcji[0] == connOptions.typyKasy.wydru)
                 {
                     // These steps run in order: the port flag is cleared, then a 100 ms pause,
