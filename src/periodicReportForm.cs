@@ -77,8 +77,9 @@ namespace ZALVATIA
                 comm.opEnd = false;
                 String sciezka = "";
                 bool wynik = false;
+                System.Threading.Thread watek = null;
                 if(rCalosci.Checked) {
-                    (new System.Threading.Thread(delegate () {
+                    (watek = new System.Threading.Thread(delegate () {
                         if(cPodglad.Checked) {
                             string[] arg = { "0" };
                             wynik = comm.raportOkresowyPodglad(arg, ref sciezka);
@@ -87,7 +88,7 @@ namespace ZALVATIA
                         }
                     })).Start();
                 } else if(rWgDat.Checked) {
-                    (new System.Threading.Thread(delegate () {
+                    (watek = new System.Threading.Thread(delegate () {
                         if(cPodglad.Checked) {
                             string[] arg = { "2", dataOd, dataDo };
                             wynik = comm.raportOkresowyPodglad(arg, ref sciezka);
@@ -96,7 +97,7 @@ namespace ZALVATIA
                         }
                     })).Start();
                 } else if(rWgNumerow.Checked) {
-                    (new System.Threading.Thread(delegate () {
+                    (watek = new System.Threading.Thread(delegate () {
                         if(cPodglad.Checked) {
                             string[] arg = { "3", numerOd, numerDo };
                             wynik = comm.raportOkresowyPodglad(arg, ref sciezka);
@@ -112,6 +113,8 @@ namespace ZALVATIA
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(200);
                 }
+                if(watek != null)
+                    watek.Join();
                 if(wynik) {
                     if(!cPodglad.Checked) {
                         MainWnd.obiektMain.waitForPrintToEnd();
