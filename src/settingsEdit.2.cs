@@ -433,7 +433,8 @@ namespace ZALVATIA
 									}
 									break;
 								case 'E':
-									rKolor1.Checked = wartosc == "1";
+									rWZKolor1.Checked = wartosc == "1";
+									rWZKolor2.Checked = wartosc == "2";
 									break;
 								case 'F':
 									// kolory

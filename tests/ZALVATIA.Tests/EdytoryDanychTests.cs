@@ -392,6 +392,7 @@ namespace ZALVATIA.Tests
                     pole<RadioButton>(u, "r7cyfr").Checked = true;
                     pole<TextBox>(u, "tZIloscia1").Text = "21";
                     pole<timeSetter>(u, "czasW1").setValue(300);
+                    pole<RadioButton>(u, "rWZKolor2").Checked = true;
                     Panel tlo = pole<Panel>(u, "pKolorTla");
                     Color przed = tlo.BackColor;
                     using (wybierzWOknie(null))
@@ -429,6 +430,8 @@ namespace ZALVATIA.Tests
                     Assert.True(pole<RadioButton>(u, "r7cyfr").Checked);
                     Assert.Equal("21", pole<TextBox>(u, "tZIloscia1").Text);
                     Assert.Equal(300, pole<timeSetter>(u, "czasW1").getValue());
+                    Assert.True(pole<RadioButton>(u, "rWZKolor2").Checked);
+                    Assert.True(pole<RadioButton>(u, "rKolor1").Checked);
                     Assert.Equal(kolor.ToArgb(), pole<Panel>(u, "pKolorTla").BackColor.ToArgb());
                     Assert.False(pole<CheckBox>(u, "cDzwiekBledow").Checked);
                     Assert.True(pole<CheckBox>(u, "cDzwiekKlawiszy").Checked);
