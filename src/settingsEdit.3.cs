@@ -170,11 +170,12 @@ namespace ZALVATIA
                 {
                     if (adapter.OperationalStatus == OperationalStatus.Up)
                     {
-                        // Takes the last gateway listed on the adapter, because each one
+                        // Takes the last IPv4 gateway listed on the adapter, because each one
                         // overwrites the previous.
                         foreach (GatewayIPAddressInformation gateway in adapter.GetIPProperties().GatewayAddresses)
                         {
-                            gateWay = gateway.Address.ToString();
+                            if (gateway.Address.AddressFamily == AddressFamily.InterNetwork)
+                                gateWay = gateway.Address.ToString();
                         }
                         foreach (UnicastIPAddressInformation curIp in adapter.GetIPProperties().UnicastAddresses)
                         {
@@ -191,7 +192,10 @@ namespace ZALVATIA
                         {
                             foreach (IPAddress address in addresses)
                             {
-                                lista.Add(address);
+                                if (address.AddressFamily == AddressFamily.InterNetwork)
+                                {
+                                    lista.Add(address);
+                                }
                             }
                         }
                         if (lista.Count > 0)
