@@ -158,6 +158,10 @@ namespace ZALVATIA
                 // The header is built again from the "#" lines, so a file with no such lines
                 // leaves it empty, and bZapisz_Click then writes the default header.
                 naglowek = "";
+                for (int i = 0; i < unitCount; i++)
+                {
+                    daneJednostek[unitEdit.KOLUMNA_NAZWA, i].Value = empty;
+                }
                 using (StreamReader sr = new StreamReader(constants.plikJednostek, constants.codePage))
                 {
                     try
@@ -286,9 +290,15 @@ namespace ZALVATIA
             // Set before the file is saved so the save neither shows its confirmation nor closes
             // the window.
             zapisDoKasy = true;
+            zmiana = true;
             bZapis.PerformClick();
-            // A file with only one line has no unit lines, so nothing would be programmed. Note
-            // that a save error leaves the previous file in place.
+            // A save error leaves zmiana set and stops the programming.
+            if (zmiana)
+            {
+                zapisDoKasy = false;
+                return;
+            }
+            // A file with only one line has no unit lines, so nothing would be programmed.
             if (fileFunctions.getNumOfLines(constants.plikJednostek) == 1)
             {
                 new blad(this, Lang.ustawTekst("errorNoDataToWrite")).ShowDialog();
