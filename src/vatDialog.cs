@@ -277,8 +277,8 @@ namespace ZALVATIA
 									else
 									{
 										// Files may hold either separator. The text is shown with
-										// a comma.
-										z = z.Replace('.', ',');
+										// the current culture's decimal separator.
+										z = z.Replace(",", ".").Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
 										stawkiVat[i].SelectedIndex = 0;
 										double d;
 										if (double.TryParse(z, out d))
