@@ -774,8 +774,9 @@ namespace ZALVATIA
 
 			// The register read runs on its own thread. The UI thread polls comm.opEnd every 200
 			// ms and pumps messages so the splash stays responsive. batchResult is only read after
-			// opEnd is set.
-			new Thread(new ThreadStart(delegate { batchResult = comm.odczytUstawien(); })).Start();
+			// the worker has ended.
+			Thread watek = new Thread(new ThreadStart(delegate { batchResult = comm.odczytUstawien(); }));
+			watek.Start();
 			MainWnd.obiektMain.pokazSplash(this);
 
 			while (comm.opEnd == false)
@@ -783,6 +784,7 @@ namespace ZALVATIA
 				Application.DoEvents();
 				Thread.Sleep(200);
 			}
+			watek.Join();
 
 			if (batchResult == false)
 			{
@@ -1071,7 +1073,8 @@ namespace ZALVATIA
 
 				// The same pattern as in bOdczyt_Click: a worker thread, with opEnd polled on the
 				// UI thread.
-				new Thread(new ThreadStart(delegate { batchResult = comm.zapisUstawien(constants.plikUstawien); })).Start();
+				Thread watek = new Thread(new ThreadStart(delegate { batchResult = comm.zapisUstawien(constants.plikUstawien); }));
+				watek.Start();
 				MainWnd.obiektMain.pokazSplash(this);
 
 				while (comm.opEnd == false)
@@ -1079,6 +1082,7 @@ namespace ZALVATIA
 					Application.DoEvents();
 					Thread.Sleep(200);
 				}
+				watek.Join();
 
 				if (batchResult)
 				{

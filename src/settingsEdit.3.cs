@@ -105,12 +105,13 @@ namespace ZALVATIA
                 comm.opEnd = false;
                 bool odpowiedz = false;
                 fileFunctions.zapiszKonfigSerwisSpecialny();
-                new Thread(new ThreadStart(
+                Thread watek = new Thread(new ThreadStart(
                 () =>
                     {
                         odpowiedz = comm.zapisUstawien(adres);
                     }
-                   )).Start();
+                   ));
+                watek.Start();
 
                 MainWnd.obiektMain.pokazSplash(this);
 
@@ -121,6 +122,7 @@ namespace ZALVATIA
                     Application.DoEvents();
                     Thread.Sleep(200);
                 }
+                watek.Join();
                 Thread.Sleep(1000);
                 if (odpowiedz)
                 {
