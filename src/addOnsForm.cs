@@ -94,6 +94,7 @@ namespace ZALVATIA {
         }
 
         private void bZapisz_Click(object sender, EventArgs e) {
+            MainWnd.zapisPliku = false;
             fileFunctions.skasujPlik(nazwaPliku, true);
             // The header keeps the '#' lines from the last read. If there are none, the default is
             // used. A connection header that differs from the default wins over both.
@@ -122,6 +123,7 @@ namespace ZALVATIA {
                 // On failure there is no confirmation and the window does not close.
                 return;
             }
+            MainWnd.zapisPliku = true;
 
             // During a write to the register, the caller shows its own message and decides whether
             // to close.
@@ -154,8 +156,10 @@ namespace ZALVATIA {
             try {
 
                 // The file is written through the save handler first. comm.zapisDodatkow is called
-                // after it.
+                // only if that save succeeded.
                 bZapisz.PerformClick();
+                if (!MainWnd.zapisPliku)
+                    return;
                 if (comm.zapisDodatkow()) {
                     if (MainWnd.ustawienia.potwierdzajZapis)
                         new info(this, Lang.ustawTekst("addOnsEditDialogAddOnsProgrammed")).ShowDialog();

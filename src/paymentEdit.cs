@@ -328,9 +328,16 @@ namespace ZALVATIA
             if (!MainWnd.obiektMain.isConnected()) return;
             fileFunctions.zapiszKonfigSerwisSpecialny();
             zapisDoKasy = true;
+            zmiana = true;
             // The grid is saved to the file first, and that file is what gets sent to the
             // register. The save handler runs synchronously.
             bZapisz.PerformClick();
+            // A save error leaves zmiana set and stops the programming.
+            if (zmiana)
+            {
+                zapisDoKasy = false;
+                return;
+            }
             // A file of a single line is treated as having nothing to write.
             if (fileFunctions.getNumOfLines(constants.plikPlatnosci)==1)
             {
