@@ -66,7 +66,7 @@ namespace ZALVATIA
 				this.rodzajeKasjerow.Add(index + 1, "");
 			for (int rowIndex = 1; rowIndex <= cashierEdit.cashierCount(); ++rowIndex)
 				this.daneKasjerow.Rows.Add((object)rowIndex, (object)this.emptyName, (object)this.emptyPass);
-			this.bZamknij.Location = new Point(this.Size.Width - 30, 1);
+			this.bZamknij.Location = new Point(this.ClientSize.Width - 30, 1);
 			this.bZamknij.Size = new Size(23, 23);
 			this.AutoScaleDimensions = new SizeF(96f, 96f);
 			this.AutoScaleMode = AutoScaleMode.Dpi;

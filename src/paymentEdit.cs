@@ -64,7 +64,7 @@ namespace ZALVATIA
             danePlatnosci.Columns[KOLUMNA_RODZAJ_PLATNOSCI].HeaderText = Lang.ustawTekst("paymentsDialogColumnPaymentTerminal");
             danePlatnosci.Columns[KOLUMNA_MOZEBYCRESZTA].HeaderText = Lang.ustawTekst("paymentFormRestAllowed");
             lPlatnoscDomylsna.Text = Lang.ustawTekst("paymentEditDefaultPayment");
-            bZamknij.Location = new Point(Size.Width - 30, 1);
+            bZamknij.Location = new Point(ClientSize.Width - 30, 1);
             bZamknij.Size = new Size(23, 23);
             // DPI scaling is set after all manual sizes and positions.
             this.AutoScaleDimensions = new SizeF(96F, 96F);

@@ -70,7 +70,7 @@ namespace ZALVATIA
                 daneJednostek.Rows.Add(new object[] { numer, empty });
             }
 
-            bZamknij.Location = new Point(this.Size.Width - 30, 1);
+            bZamknij.Location = new Point(this.ClientSize.Width - 30, 1);
             bZamknij.Size = new Size(23, 23);
             
             AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);

@@ -54,7 +54,7 @@ namespace ZALVATIA
 			labelStawkaG.Text = Lang.ustawTekst("vatDialogTaxLabelG");
 			foreach (ComboBox n in stawkiVat)
 				n.SelectedIndex = 1;
-			bZamknij.Location = new System.Drawing.Point(Size.Width - 30, 1);
+			bZamknij.Location = new System.Drawing.Point(ClientSize.Width - 30, 1);
 			bZamknij.Size = new System.Drawing.Size(23, 23);
 			this.fiskalizacja = fiskalizacja;
 			if (fiskalizacja)
