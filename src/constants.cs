@@ -344,14 +344,14 @@ namespace ZALVATIA
         /// </summary>
         public static string getError()
         {
-            string cos = comm.opisBledu("");
-            int start = cos.IndexOf('(');
-            int end = cos.IndexOf(')');
+            string opis = comm.opisBledu("");
+            int start = opis.IndexOf('(');
+            int end = opis.IndexOf(')');
             // If there are no parentheses, exErrorCode is left unchanged and the raw text, or the
             // unknown-error message, is returned.
             if (start < 0 || end < 0)
             {
-                if (!String.IsNullOrEmpty(cos)) return cos;
+                if (!String.IsNullOrEmpty(opis)) return opis;
                 return Lang.ustawTekst("errorUnknown");
             }
             try
@@ -359,13 +359,13 @@ namespace ZALVATIA
                 // Throws when the part before '(' is not just an integer, for example when there
                 // is a prefix word. The catch then takes the first space-separated token that
                 // parses as an integer.
-                exErrorCode = Int32.Parse(cos.Substring(0, start));
+                exErrorCode = Int32.Parse(opis.Substring(0, start));
             }
             catch
             {
                 // -1 stays in place if no token parses.
                 exErrorCode = -1;
-                foreach (string s in cos.Split(' '))
+                foreach (string s in opis.Split(' '))
                 {
                     Int32 exCode = 0;
                     if (Int32.TryParse(s, out exCode))
@@ -377,7 +377,7 @@ namespace ZALVATIA
             }
             // This assumes ')' comes after '('. A ')' earlier in the text would give a negative
             // length and throw.
-            return cos.Substring(start + 1, end - start - 1);
+            return opis.Substring(start + 1, end - start - 1);
         }
 
         /// <summary>
@@ -431,9 +431,9 @@ namespace ZALVATIA
                     {
                         if (++k == 7)
                         {
-                            string[] temp123 = line.Split('$');
-                            string[] temp124 = temp123[temp123.Length - 1].Split('\t');
-                            ret = "PLU " + temp124[0] + ": " + temp124[1].Trim();
+                            string[] czesci = line.Split('$');
+                            string[] polaBledu = czesci[czesci.Length - 1].Split('\t');
+                            ret = "PLU " + polaBledu[0] + ": " + polaBledu[1].Trim();
 
                             break;
                         }
