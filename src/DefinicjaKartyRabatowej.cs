@@ -117,7 +117,7 @@ namespace ZALVATIA
 		/// </summary>
 		public bool sprawdzPoprawnosc()
 		{
-			bool poprawna = false;
+			bool kolizja = false;
 			char[] znaki = new char[maksymalnaDlugoscKarty];
 			for (int ind = 0; ind < znaki.Length; ind++)
 			{
@@ -130,21 +130,21 @@ namespace ZALVATIA
 			for (int ind = 0; ind < dlugoscDatyWaznosci; ind++)
 			{
 				if (znaki[indexDatyWaznosci + ind] != '-')
-					poprawna = true;
+					kolizja = true;
 				znaki[indexDatyWaznosci + ind] = maskaDatyWaznosci[ind];
 			}
 			if (znaki[indexPoziomuRabatu] != '-')
-				poprawna = true;
+				kolizja = true;
 			znaki[indexPoziomuRabatu] = 'I';
 			if (sprawdzanieSumyEAN)
 			{
 				if (znaki[12] != '-')
-					poprawna = true;
+					kolizja = true;
 				znaki[12] = 'X';
 				bool niePusty=false;
 				// With the check digit on and no overlap so far, every cell from 13 onward must
 				// still be free.
-				if (!poprawna)
+				if (!kolizja)
 				{
 					for (int ind = 13; ind < znaki.Length; ind++)
 					{
@@ -155,10 +155,10 @@ namespace ZALVATIA
 						}
 					}
 					if (niePusty)
-						poprawna = true;
+						kolizja = true;
 				}
 			}
-			return !poprawna;
+			return !kolizja;
 		}
 	}
 }

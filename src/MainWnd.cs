@@ -21,8 +21,8 @@ namespace ZALVATIA
         public static bool zmianaLayoutu;
         public static List<Action<object>> methodList = new List<Action<object>>();
         public static List<string> toolTips = new List<string>();
-        public static Cursor cur = Cursors.No;
-        public static Cursor cur2 = Cursors.Default;
+        public static Cursor kursorUsuwania = Cursors.No;
+        public static Cursor kursorZwykly = Cursors.Default;
         public static string activeLanguage;
         public static string wersja = Application.ProductVersion;
         public static string wersjaZDnia = File.GetLastWriteTime(typeof(MainWnd).Assembly.Location).ToString("yyyy-MM-dd");

@@ -9,7 +9,7 @@ namespace ZALVATIA
 {
 	public class cashierEdit : Okno
 	{
-		private const int nameLenght = 19;
+		private const int nameLength = 19;
 		private const int passLength = 13;
 		private bool zapisDoKasy;
 		/// <summary>

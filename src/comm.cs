@@ -4725,7 +4725,7 @@ namespace ZALVATIA
                                 default:
                                     continue;
                             }
-                            stale.maksymalnaDlugoscIndentyfikatoraCPU = int.Parse(str4);
+                            stale.maksymalnaDlugoscIdentyfikatoraCPU = int.Parse(str4);
                         }
                     }
                 }
@@ -5869,7 +5869,7 @@ namespace ZALVATIA
             public int maksymalnaDlugoscKoduPocztowego;
             public int maksymalnaDlugoscNazwyMiejscowosci;
             public int maksymalnaDlugoscNazwyUrzeduPocztowego;
-            public int maksymalnaDlugoscIndentyfikatoraCPU;
+            public int maksymalnaDlugoscIdentyfikatoraCPU;
         }
         enum TypJakPrzeksztalcicWielkoscLiter
         {

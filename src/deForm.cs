@@ -111,7 +111,7 @@ namespace ZALVATIA {
     /// Only rewrites the file-name labels from the current constants.nazwy. It changes no Enabled
     /// state.
     /// </summary>
-    void ustawEnabled()
+    void odswiezNazwyPlikow()
      {
       for (int i = 0; i < pozycje.Length; i++)
       {
@@ -137,7 +137,7 @@ namespace ZALVATIA {
     void deForm_Load(object sender, EventArgs e)
     {
       if (MainWnd.polaczonyZKasa == true)
-      ustawEnabled();
+      odswiezNazwyPlikow();
     }
    
     /// <summary>
@@ -252,7 +252,7 @@ namespace ZALVATIA {
       {
         return;
       }
-      ustawEnabled();
+      odswiezNazwyPlikow();
       bZamknij.Enabled = false;
       grupaOperacja.Enabled = false;
       bWykonaj.Enabled = false;
@@ -607,7 +607,7 @@ namespace ZALVATIA {
           item.Enabled = true;
         }
       }
-      ustawEnabled();
+      odswiezNazwyPlikow();
     }
     /// <summary>
     /// Repaints the form and all child controls on each activation.

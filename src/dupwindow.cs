@@ -116,10 +116,10 @@ namespace ZALVATIA
             bNext.Enabled = currItem != nazwy.Length-1;
             for( int i = 0; i < daneTowarow.RowCount; i++ )
             {
-                string piu = daneTowarow[KOLUMNA_PLU, i].Value.ToString();
+                string plu = daneTowarow[KOLUMNA_PLU, i].Value.ToString();
                 // Rows whose PLU starts with a tab are never struck out. The same prefix keeps
                 // them from enabling deletion in daneTowarow_SelectionChanged.
-                if( towarySkasowane.Contains(piu) && !piu.StartsWith("\t") )
+                if( towarySkasowane.Contains(plu) && !plu.StartsWith("\t") )
                 {
                     daneTowarow.Rows[i].DefaultCellStyle.ForeColor = Color.Red;
                     daneTowarow.Rows[i].DefaultCellStyle.SelectionForeColor = Color.Red;

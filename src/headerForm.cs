@@ -208,11 +208,11 @@ namespace ZALVATIA
                 return false;
             }
 
-            int[] magicznaTablica = { 6, 5, 7, 2, 3, 4, 5, 6, 7 };
+            int[] wagi = { 6, 5, 7, 2, 3, 4, 5, 6, 7 };
             int sum = 0;
-            for (int i = 0; i < magicznaTablica.Length; i++)
+            for (int i = 0; i < wagi.Length; i++)
             {
-                sum += Int32.Parse(cyfry.Substring(i, 1)) * magicznaTablica[i];
+                sum += Int32.Parse(cyfry.Substring(i, 1)) * wagi[i];
             }
 
             return ((sum % 11) == Int32.Parse(cyfry.Substring(9, 1)));

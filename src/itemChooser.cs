@@ -18,7 +18,7 @@ namespace ZALVATIA
 
         private static string nazwaPliku = "";
         private System.ComponentModel.IContainer components;
-        public static Dictionary<int, string> definicjeKlawiszy
+        public static Dictionary<int, string> definicjeTowarow
             = new Dictionary<int, string>();
 
         private bool wyszukiwanie = false;
@@ -172,10 +172,10 @@ namespace ZALVATIA
         /// </summary>
         public string getName(int i)
         {
-            if (definicjeKlawiszy.ContainsKey(i))
+            if (definicjeTowarow.ContainsKey(i))
             {
                 return "[" + i.ToString().PadLeft(5, '0') + "] "
-                    + definicjeKlawiszy[i];
+                    + definicjeTowarow[i];
             }
 
             return "[" + i.ToString().PadLeft(5, '0') + "]";
@@ -183,16 +183,16 @@ namespace ZALVATIA
 
         private void wczytajDane()
         {
-            // definicjeKlawiszy is static and shared by every instance and by getName, so loading
+            // definicjeTowarow is static and shared by every instance and by getName, so loading
             // a file replaces the entries that any other dialog sees.
-            definicjeKlawiszy.Clear();
+            definicjeTowarow.Clear();
 
             if (File.Exists(nazwaPliku))
             {
                 using (StreamReader plik = new StreamReader(nazwaPliku, constants.codePageLatin2))
                 {
                     // Any bad line, such as a non-numeric number field, ends the whole read;
-                    // entries added before it stay in definicjeKlawiszy.
+                    // entries added before it stay in definicjeTowarow.
                     try
                     {                    
 	                    while (!plik.EndOfStream)
@@ -233,7 +233,7 @@ namespace ZALVATIA
 			                // itemChooser_Load splits them back into grid columns 1 to 6 in that
 			                // same order, so the two must change together. A duplicate number
 			                // makes Add throw, which ends the read for the rest of the file.
-			                definicjeKlawiszy.Add(
+			                definicjeTowarow.Add(
 			                    numer,
 			                    rekord[1] // nazwa
 			                    + '\0' + rekord[2] // "stawka"
@@ -262,9 +262,9 @@ namespace ZALVATIA
             {
 	            if (daneTowarow.RowCount == 0)
 	            {   
-	                foreach (int klucz in definicjeKlawiszy.Keys)
+	                foreach (int klucz in definicjeTowarow.Keys)
 	                {
-	                    string[] towar = definicjeKlawiszy[klucz].Split('\0');
+	                    string[] towar = definicjeTowarow[klucz].Split('\0');
 	                    daneTowarow.Rows.Add(klucz.ToString(), towar[0],
 	                        towar[1], towar[2], towar[3], towar[4], towar[5]);
 	                }

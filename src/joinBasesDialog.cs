@@ -23,7 +23,7 @@ namespace ZALVATIA {
 		/// Values match the item order of cPowtorzoneKody, so decyzjaCoDoKodu is an index into this
 		/// enum.
 		/// </summary>
-		public enum decyzjaCoDoKoduyEnum {
+		public enum decyzjaCoDoKoduEnum {
 			nieDodawaj=0,
 			poprzedniNa0,
 			tenNa0,

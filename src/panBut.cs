@@ -107,7 +107,7 @@ namespace ZALVATIA
             if (e.Button == System.Windows.Forms.MouseButtons.Middle)
             {
                 toBeRemoved = true;
-                new Thread(mlaskaj).Start();
+                new Thread(migajKursorem).Start();
                 return;
             }
             // x0Loc is taken only on the first press, so the drag threshold is always measured
@@ -141,15 +141,15 @@ namespace ZALVATIA
             }
         }
 
-        void mlaskaj()
+        void migajKursorem()
         {
             // The cursor swaps every 250 ms, so the flag is checked every 500 ms. Clearing
             // toBeRemoved ends the loop.
             while (toBeRemoved)
             {
-                ustawKursor(MainWnd.cur);
+                ustawKursor(MainWnd.kursorUsuwania);
                 System.Threading.Thread.Sleep(250);
-                ustawKursor(MainWnd.cur2);
+                ustawKursor(MainWnd.kursorZwykly);
                 System.Threading.Thread.Sleep(250);
             }
             ustawKursor(System.Windows.Forms.Cursors.Default);

@@ -168,19 +168,19 @@ namespace ZALVATIA
                     {
                         while (!sr.EndOfStream)
                         {
-                            string lina = sr.ReadLine();
-                            if (lina.StartsWith("#"))
+                            string linia = sr.ReadLine();
+                            if (linia.StartsWith("#"))
                             {
-                                naglowek += lina + "\r\n";
+                                naglowek += linia + "\r\n";
                             }
-                            else if (lina.StartsWith("$")) // tylko uzupelnione linie (zaczynajace sie znakiem $)
+                            else if (linia.StartsWith("$")) // tylko uzupelnione linie (zaczynajace sie znakiem $)
                             {
                                 // A name containing a tab gives more than two fields and the line
                                 // is rejected.
-                                string[] csv = lina.Substring(1).Split('\t');
+                                string[] csv = linia.Substring(1).Split('\t');
                                 if (csv.Length != 2)
                                 {
-                                    throw new Exception(Lang.ustawTekst("errorDataInLine") + lina);
+                                    throw new Exception(Lang.ustawTekst("errorDataInLine") + linia);
                                 }
                                 int numer = Int32.Parse(csv[0]);
                                 // Numbers outside 1..unitCount would index a row that does not

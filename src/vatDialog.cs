@@ -195,23 +195,23 @@ namespace ZALVATIA
 					if (constants.naglowekPolaczenia != constants.naglowekDomyslny)
 						naglowek = constants.naglowekPolaczenia;
 					sw.Write(naglowek);
-					String nagl = "$";
+					String liniaStawek = "$";
 					foreach (ComboBox n in stawkiVat)
 					{
 						// Index -1 also counts as a typed percentage. The value is written with
 						// two decimals in the current culture, so 8 becomes 8.00 or 8,00.
 						if (n.SelectedIndex <= 0)
-							nagl += String.Format("{0:0.00}", double.Parse(n.Text));
+							liniaStawek += String.Format("{0:0.00}", double.Parse(n.Text));
 						else if (n.SelectedIndex == 1)
-							nagl += vatDialog.stawkaRezerwa;
+							liniaStawek += vatDialog.stawkaRezerwa;
 						else
-							nagl += vatDialog.stawkaZwolniona;
+							liniaStawek += vatDialog.stawkaZwolniona;
 						// Fields are separated by tabs, with none after G. The reader demands
 						// exactly seven fields after the '$'.
 						if (n != cStawkaG)
-							nagl += "\t";
+							liniaStawek += "\t";
 					}
-					sw.Write(nagl + "\r\n");
+					sw.Write(liniaStawek + "\r\n");
 				}
 			}
 			catch (Exception x)
