@@ -45,8 +45,8 @@ namespace ZALVATIA
 		{
 			switch (comm.typUrzadzenia)
 			{
-				case 273:
-				case 274:
+				case comm.typK10Wegry:
+				case comm.typMiniWegry:
 					return 10;
 				default:
 					return 33;

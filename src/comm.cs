@@ -4646,17 +4646,17 @@ namespace ZALVATIA
                 string str2 = fileFunctions.pobierzWartoscKodu(outFile, 'w').Trim();
                 if (str2.Equals("ACP852"))
                 {
-                    return 1;
+                    return stronaLatin2;
                 }
                 if (str2.Equals("ACP1250"))
                 {
-                    return 2;
+                    return stronaWindows1250;
                 }
                 if (str2.Equals("AMAZOVIA"))
                 {
-                    return 3;
+                    return stronaMazowia;
                 }
-                num = 1;
+                num = stronaLatin2;
             }
             finally
             {

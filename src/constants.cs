@@ -166,7 +166,7 @@ namespace ZALVATIA
         /// </summary>
         public static string typUrzadzenia()
         {
-            if (comm.typUrzadzenia == 0x0111 || comm.typUrzadzenia == 0x0112 || comm.typUrzadzenia == 0x0113)
+            if (comm.typUrzadzenia == comm.typK10Wegry || comm.typUrzadzenia == comm.typMiniWegry || comm.typUrzadzenia == comm.typJotaWegry)
                 return null;
             return Lang.ustawTekst("connectDialogWrongDevice");
         }

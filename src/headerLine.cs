@@ -310,14 +310,14 @@ namespace ZALVATIA
                 s = "$\t";
                 switch (linia)
                 {
-                    case 1:
+                    case liniaNaglowka:
                         s += "va" + this.Tag + "\u001eb" + tLinia.Text + "\x1e";
                         break;
-                    case 2:
+                    case liniaPoczty:
                         s += "Ch" + tLinia.Text + "\x1e";
 
                         break;
-                    case 3:
+                    case liniaNIPu:
                         s += "xi" + tLinia.Text + "\x1e";
                         break;
                 }

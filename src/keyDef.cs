@@ -30,7 +30,7 @@ namespace ZALVATIA {
 		/// 1 bottom left, 2 bottom right.
 		/// </summary>
 		private const int liczbaFunkcji = 4;
-		private KeyData[] daneFunkcji = new KeyData[4];
+		private KeyData[] daneFunkcji = new KeyData[liczbaFunkcji];
 		
 		private System.Windows.Forms.Button button;
 		private System.Windows.Forms.Label lewyNapis;
@@ -42,8 +42,8 @@ namespace ZALVATIA {
 			setMiddleText("");
 			// With a null list or fewer than four entries, daneFunkcji stays all null, so
 			// setKeyData would throw on it.
-			if(fList!=null && fList.Count>=4) {
-				for(int i=0; i<4; i++) {
+			if(fList!=null && fList.Count>=liczbaFunkcji) {
+				for(int i=0; i<liczbaFunkcji; i++) {
 					daneFunkcji[i] = new KeyData();
 					daneFunkcji[i].keyDesc=fList[i];
 					if(i==0) {

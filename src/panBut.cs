@@ -184,9 +184,9 @@ namespace ZALVATIA
                 // (105,52).
                 int newX = dLocation.X + Location.X - bLocation.X;
                 int newY = dLocation.Y + Location.Y - bLocation.Y;
-                // The left edge must stay at 0 or more and the top at 25 or more. Math.Min keeps
+                // The left edge must stay at 0 or more and the top at tBHeight or more. Math.Min keeps
                 // the right and bottom edges within maxWidth and maxHeight.
-                if (newX >= 0 && newY >= 25 && Location.X + Size.Width <= maxWidth && Location.Y + Size.Height <= maxHeight)
+                if (newX >= 0 && newY >= Okno.tBHeight && Location.X + Size.Width <= maxWidth && Location.Y + Size.Height <= maxHeight)
                     Location = new Point(Math.Min(newX, maxWidth - Size.Width), Math.Min(newY, maxHeight - Size.Height));
             }
         }

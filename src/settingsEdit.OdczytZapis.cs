@@ -813,7 +813,7 @@ namespace ZALVATIA
 			List<string> linie = new List<string>();
 			string naglowek = constants.naglowekDomyslny;
 
-			if (zakladka==TAB_WSZYSTKO || zakladka==0)
+			if (zakladka==TAB_WSZYSTKO || zakladka==TAB_PARAGON)
 			{
 				// ustawienia sprzedaży 1
 
@@ -840,7 +840,7 @@ namespace ZALVATIA
 				linie.Add("yy$" + 'a' + 
 				          	getBoolOption(58,cDrukujInformacjeOPrzegladzieNaParagonie.Checked));
 			}
-			if (zakladka==TAB_WSZYSTKO || zakladka==1)
+			if (zakladka==TAB_WSZYSTKO || zakladka==TAB_KODY)
 			{
 				// ustawienia sprzedaży 2
 
@@ -851,7 +851,7 @@ namespace ZALVATIA
 				          	getBoolOption(34,cCyfraKontrolna.Checked));
 			}
 			// Also tab 1, so the programmable keyboard is written together with sales settings 2.
-			if (zakladka==TAB_WSZYSTKO || zakladka==1)
+			if (zakladka==TAB_WSZYSTKO || zakladka==TAB_KODY)
 			{
 				// klawiatura programowalna
 				TextBox[] ilosciICeny = new TextBox[]{tZIloscia1, tZIloscia2, tZIloscia3, tZCena1, tZCena2, tZCena3, tZIloscia4, tZIloscia5, tZCena4, tZCena5};
@@ -864,7 +864,7 @@ namespace ZALVATIA
 				
 				linie.Add("pk$" + String.Join("\t", polaKP));
 			}
-			if (zakladka==TAB_WSZYSTKO || zakladka==2)
+			if (zakladka==TAB_WSZYSTKO || zakladka==TAB_WYSWIETLACZE)
 			{
 				// podświetlanie i wyświetlacz
 
@@ -902,7 +902,7 @@ namespace ZALVATIA
 				         	"E" + wystKolor2 + '\u001E' +
 				         	"F" + koloryWyswietlacza());
 			}
-			if (zakladka==TAB_WSZYSTKO || zakladka==3)
+			if (zakladka==TAB_WSZYSTKO || zakladka==TAB_OGOLNE)
 			{
 				// ustawienia ogólne
 
@@ -955,7 +955,7 @@ namespace ZALVATIA
 
 				linie.Add("id$" + tIdentyfikator.Text);
 			}
-			if (zakladka==TAB_WSZYSTKO || zakladka==4)
+			if (zakladka==TAB_WSZYSTKO || zakladka==TAB_LACZNOSC)
 			{
 				// online
 
@@ -974,7 +974,7 @@ namespace ZALVATIA
 				          	"C" + cOnlineRSParzystosc.SelectedIndex.ToString()
 				         );
 			}
-			if (zakladka==TAB_WSZYSTKO || zakladka==5)
+			if (zakladka==TAB_WSZYSTKO || zakladka==TAB_USLUGI)
 			{
 				// usługi komunikacyjne
 

@@ -52,45 +52,43 @@ namespace ZALVATIA
             {
                 return;
             }
-            // Group indexes do not follow tab order: receipt 0, codes 1, displays 2, general 3,
-            // communication 4, anything else 5.
             int indeksZbioru;
             if (taby.SelectedTab == tabUstawieniaParagonu)
             {
-                indeksZbioru = 0;
+                indeksZbioru = TAB_PARAGON;
             }
             else if (taby.SelectedTab == tabUstawieniaWyswietlaczy)
             {
-                indeksZbioru = 2;
+                indeksZbioru = TAB_WYSWIETLACZE;
             }
             else if (taby.SelectedTab == tabUstawieniaKodow)
             {
-                indeksZbioru = 1;
+                indeksZbioru = TAB_KODY;
             }
             else if (taby.SelectedTab == tabUstawieniaOgolne)
             {
-                indeksZbioru = 3;
+                indeksZbioru = TAB_OGOLNE;
             }
             else if (taby.SelectedTab == tabUstawieniaLacznosci)
             {
                 // Device type 273 has no communication or remaining settings groups, so the write
                 // is refused for these tabs.
-                if (comm.typUrzadzenia == 273)
+                if (comm.typUrzadzenia == comm.typK10Wegry)
                 {
                     MainWnd.obiektMain.bladFunkcjaNiedostepna();
                     return;
                 }
-                indeksZbioru = 4;
+                indeksZbioru = TAB_LACZNOSC;
 
             }
             else
             {
-                if (comm.typUrzadzenia == 273)
+                if (comm.typUrzadzenia == comm.typK10Wegry)
                 {
                     MainWnd.obiektMain.bladFunkcjaNiedostepna();
                     return;
                 }
-                indeksZbioru = 5;
+                indeksZbioru = TAB_USLUGI;
             }
 
             // Starts empty so the finally block has a value to pass when creating the temporary
