@@ -10,7 +10,7 @@ namespace ZALVATIA
             : base("O programie TELNELIX Eureka", false, false, false, false)
         {
             InitializeComponent();
-            Owner = (Form)owner;
+            Owner = owner;
             Opacity = MainWnd.ustawienia.nieprzezroczystosc;
             mTabControl1.TabPages[0].Text= Lang.ustawTekst("aboutDialogTabText");
             labelProgram.Text = Lang.ustawTekst("aboutDialogProgramLabel");

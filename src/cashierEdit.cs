@@ -57,7 +57,7 @@ namespace ZALVATIA
 			: base("Edycja kasjerów", false, false, false, false)
 		{
 			this.InitializeComponent();
-			this.Owner = (Form)owner;
+			this.Owner = owner;
 			this.Opacity = (double)MainWnd.ustawienia.nieprzezroczystosc;
 			this.daneKasjerow.BackgroundColor = this.BackColor;
 			// Keys 1..8 start with empty labels so that getTypeName shows bare numbers until a
@@ -65,7 +65,7 @@ namespace ZALVATIA
 			for (int index = 0; index < 8; ++index)
 				this.rodzajeKasjerow.Add(index + 1, "");
 			for (int rowIndex = 1; rowIndex <= cashierEdit.cashierCount(); ++rowIndex)
-				this.daneKasjerow.Rows.Add((object)rowIndex, (object)this.emptyName, (object)this.emptyPass);
+				this.daneKasjerow.Rows.Add(rowIndex, this.emptyName, this.emptyPass);
 			this.bZamknij.Location = new Point(this.ClientSize.Width - 30, 1);
 			this.bZamknij.Size = new Size(23, 23);
 			this.AutoScaleDimensions = new SizeF(96f, 96f);
@@ -93,7 +93,7 @@ namespace ZALVATIA
 
 					if (name1 == name2)
 					{
-						new blad((Okno)this, Lang.ustawTekst("errorNameRepeated") + name1).ShowDialog();
+						new blad(this, Lang.ustawTekst("errorNameRepeated") + name1).ShowDialog();
 						return;
 					}
 				}
@@ -118,7 +118,7 @@ namespace ZALVATIA
 					{
 						// Reports the 1-based row numbers of the first pair found, for example
 						// rows 2 and 5, not the password itself.
-						new blad((Okno)this, Lang.ustawTekst("errorSamePassword") + (i + 1) + " i " + (j + 1)).ShowDialog();
+						new blad(this, Lang.ustawTekst("errorSamePassword") + (i + 1) + " i " + (j + 1)).ShowDialog();
 						return;
 					}
 				}
@@ -150,7 +150,7 @@ namespace ZALVATIA
 							dataGridViewRow.Cells[cashierEdit.KOLUMNA_NAZWA].Value.ToString().Trim() != "")
 						{
 							if (dataGridViewRow.Cells[cashierEdit.KOLUMNA_HASLO].Value == null)
-								dataGridViewRow.Cells[cashierEdit.KOLUMNA_HASLO].Value = (object)"";
+								dataGridViewRow.Cells[cashierEdit.KOLUMNA_HASLO].Value = "";
 
 							// Row format: "$", number padded to two digits, name, password, type
 							// number and a trailing 0, separated by tabs. For example, cashier 3
@@ -172,12 +172,12 @@ namespace ZALVATIA
 				if (MainWnd.logowanie)
 					fileFunctions.loguj(ex.ToString());
 				if (MainWnd.ustawienia.informujOBledach)
-					new blad((Okno)this, Lang.ustawTekst("errorWritingFile") + ex.Message).ShowDialog();
+					new blad(this, Lang.ustawTekst("errorWritingFile") + ex.Message).ShowDialog();
 				return;
 			}
 			this.zapisano = true;
 			if (MainWnd.ustawienia.potwierdzajZapis && !this.zapisDoKasy)
-				new info((Okno)this, Lang.ustawTekst("infoDataSaved")).ShowDialog();
+				new info(this, Lang.ustawTekst("infoDataSaved")).ShowDialog();
 			if (!MainWnd.ustawienia.zamykajOkna || this.zapisDoKasy)
 				return;
 			this.Close();
@@ -209,7 +209,7 @@ namespace ZALVATIA
 		{
 			string text = number.ToString();
 			if (this.rodzajeKasjerow.ContainsKey(number) && this.rodzajeKasjerow[number] != "")
-				text = string.Format("{0} ({1})", (object)number, (object)this.rodzajeKasjerow[number]);
+				text = string.Format("{0} ({1})", number, this.rodzajeKasjerow[number]);
 			return text;
 		}
 
@@ -246,7 +246,7 @@ namespace ZALVATIA
 				// Replaces the eight combo items in place. Existing cell values that no longer
 				// match an item raise DataError, which resets them to item 0.
 				for (int index = 0; index < 8; ++index)
-					this.kolumnaRodzajow.Items[index] = (object)this.getTypeName(index + 1);
+					this.kolumnaRodzajow.Items[index] = this.getTypeName(index + 1);
 				// Cells made before this keep their own copy of the list (Mono does not pass
 				// column changes on), so the drop-down lists get the new names too.
 				object[] nazwyRodzajow = new object[this.kolumnaRodzajow.Items.Count];
@@ -288,7 +288,7 @@ namespace ZALVATIA
 								// An out-of-range type is loaded as type 1 rather than rejected.
 								if (num2 < 1 || num2 > 8)
 									num2 = 1;
-								this.daneKasjerow.Rows[num1 - 1].SetValues((object)num1.ToString(), (object)strArray[1], (object)strArray[2], (object)this.getTypeName(num2));
+								this.daneKasjerow.Rows[num1 - 1].SetValues(num1.ToString(), strArray[1], strArray[2], this.getTypeName(num2));
 							}
 						}
 					}
@@ -296,7 +296,7 @@ namespace ZALVATIA
 					{
 						if (MainWnd.logowanie)
 							fileFunctions.loguj(ex.ToString());
-						new blad((Okno)this, Lang.ustawTekst("errorDataReadError") + ex.Message).ShowDialog();
+						new blad(this, Lang.ustawTekst("errorDataReadError") + ex.Message).ShowDialog();
 					}
 				}
 			}
@@ -328,13 +328,13 @@ namespace ZALVATIA
 			// The password and type cannot be edited while the row has no name.
 			if ((e.ColumnIndex == 2 || e.ColumnIndex == 3) && (this.daneKasjerow[1, e.RowIndex].Value == null || this.daneKasjerow[1, e.RowIndex].Value.ToString().Trim() == ""))
 			{
-				new blad((Okno)this, Lang.ustawTekst("errorNoCashierName")).ShowDialog();
+				new blad(this, Lang.ustawTekst("errorNoCashierName")).ShowDialog();
 				e.Cancel = true;
 			}
 			if (e.ColumnIndex != 1)
 				return;
 			// Starting to edit a name resets the type to "1".
-			this.daneKasjerow[cashierEdit.KOLUMNA_RODZAJ, e.RowIndex].Value = (object)"1";
+			this.daneKasjerow[cashierEdit.KOLUMNA_RODZAJ, e.RowIndex].Value = "1";
 		}
 
 		private void daneKasjerow_CellEndEdit(object sender, DataGridViewCellEventArgs e)
@@ -344,7 +344,7 @@ namespace ZALVATIA
 			// Clearing a name also clears the password, so a row without a name is never saved
 			// with a password.
 			if (this.daneKasjerow[1, e.RowIndex].Value == null || this.daneKasjerow[1, e.RowIndex].Value.ToString().Trim() == "")
-				this.daneKasjerow[cashierEdit.KOLUMNA_HASLO, e.RowIndex].Value = (object)"";
+				this.daneKasjerow[cashierEdit.KOLUMNA_HASLO, e.RowIndex].Value = "";
 		}
 
 		/// <summary>
@@ -354,8 +354,8 @@ namespace ZALVATIA
 		{
 			if (e.ColumnIndex != 0 || e.RowIndex < 0)
 				return;
-			this.daneKasjerow[cashierEdit.KOLUMNA_NAZWA, e.RowIndex].Value = (object)this.emptyName;
-			this.daneKasjerow[cashierEdit.KOLUMNA_HASLO, e.RowIndex].Value = (object)this.emptyPass;
+			this.daneKasjerow[cashierEdit.KOLUMNA_NAZWA, e.RowIndex].Value = this.emptyName;
+			this.daneKasjerow[cashierEdit.KOLUMNA_HASLO, e.RowIndex].Value = this.emptyPass;
 			this.daneKasjerow.CurrentCell = this.daneKasjerow[cashierEdit.KOLUMNA_NAZWA, e.RowIndex];
 			this.daneKasjerow.BeginEdit(true);
 		}
@@ -380,7 +380,7 @@ namespace ZALVATIA
 			// to program.
 			if (fileFunctions.getNumOfLines(constants.plikKasjerow) == 1)
 			{
-				new blad((Okno)this, Lang.ustawTekst("errorNoDataToWrite")).ShowDialog();
+				new blad(this, Lang.ustawTekst("errorNoDataToWrite")).ShowDialog();
 				this.zapisDoKasy = false;
 			}
 			else
@@ -407,20 +407,20 @@ namespace ZALVATIA
 							if (comm.kasowanieWybranychKasjerow(this.kasjerzyDoSkasowania))
 							{
 								if (!flag1)
-									new blad((Okno)this, Lang.ustawTekst("errorDataProgrammedWithError") + str).ShowDialog();
+									new blad(this, Lang.ustawTekst("errorDataProgrammedWithError") + str).ShowDialog();
 								else
-									new info((Okno)this, Lang.ustawTekst("infoCashierDataProgrammed")).ShowDialog();
+									new info(this, Lang.ustawTekst("infoCashierDataProgrammed")).ShowDialog();
 							}
 							else
-								new blad((Okno)this, Lang.ustawTekst("errorErrorOccured") + constants.getErrorCode()).ShowDialog();
+								new blad(this, Lang.ustawTekst("errorErrorOccured") + constants.getErrorCode()).ShowDialog();
 						}
 					}
 					else if (this.kasjerzyDoSkasowania.Count == cashierEdit.cashierCount())
-						new blad((Okno)this, Lang.ustawTekst("errorNoDataToWrite")).ShowDialog();
+						new blad(this, Lang.ustawTekst("errorNoDataToWrite")).ShowDialog();
 					else if (!flag1)
-						new blad((Okno)this, Lang.ustawTekst("errorErrorOccured") + str).ShowDialog();
+						new blad(this, Lang.ustawTekst("errorErrorOccured") + str).ShowDialog();
 					else
-						new info((Okno)this, Lang.ustawTekst("infoCashierDataProgrammed")).ShowDialog();
+						new info(this, Lang.ustawTekst("infoCashierDataProgrammed")).ShowDialog();
 					if (!MainWnd.ustawienia.zamykaPoZapisieDoKasy)
 						return;
 					this.Close();
@@ -442,13 +442,13 @@ namespace ZALVATIA
 			// The cashier types are read too, so the type column shows the register's names.
 			if (!comm.odczytRodzajow() || !comm.odczytKasjerow())
 			{
-				new blad((Okno)this, constants.getErrorCode()).ShowDialog();
+				new blad(this, constants.getErrorCode()).ShowDialog();
 			}
 			else
 			{
 				this.wczytajPlik();
 				if (MainWnd.ustawienia.potwierdzajOdczytZKasy)
-					new info((Okno)this, Lang.ustawTekst("infoDataReadOK")).ShowDialog();
+					new info(this, Lang.ustawTekst("infoDataReadOK")).ShowDialog();
 			}
 			this.ustawWiersze();
 		}

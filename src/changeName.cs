@@ -31,7 +31,7 @@ namespace ZALVATIA
         : base("Zmiana nazwy", false, false, false, false)
         {
             InitializeComponent();
-            this.Owner = (Okno)owner;
+            this.Owner = owner;
             tNazwa.Text = text;
             pZmien.Text = Lang.ustawTekst("changeNameDialogChangeNameButton");
             pAnuluj.Text = Lang.ustawTekst("cancelButtonText");
@@ -46,7 +46,7 @@ namespace ZALVATIA
             : base("Szukaj nazwę lub kod", false, false, false, false)
         {
             InitializeComponent();
-            this.Owner = (Okno)owner;
+            this.Owner = owner;
             szukaj = true;
             pZmien.Text = Lang.ustawTekst("changeNameDialogSearchButton");
             pAnuluj.Text = Lang.ustawTekst("cancelButtonText");
@@ -58,7 +58,7 @@ namespace ZALVATIA
             : base("Ustaw identyfikator", false, false, false, false)
         {
             InitializeComponent();
-            this.Owner = (Okno)owner;
+            this.Owner = owner;
             szukaj = true;
             pZmien.Text = Lang.ustawTekst("changeNameDialogSetButton");
             pAnuluj.Text = Lang.ustawTekst("cancelButtonText");

@@ -23,7 +23,7 @@ namespace ZALVATIA
             : base("Ustawienie zegara", false, false, false, false)
         {
             InitializeComponent();
-            this.Owner = (Okno)owner;
+            this.Owner = owner;
             this.Opacity = (double)MainWnd.ustawienia.nieprzezroczystosc;
             data.CalendarMonthBackground = constants.dBackColor;
             data.Value = DateTime.Now;

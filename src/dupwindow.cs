@@ -42,7 +42,7 @@ namespace ZALVATIA
             : base("Duplikaty nazw", false, false, false, true)
         {
             InitializeComponent();
-            Owner = (Form)owner;
+            Owner = owner;
             this.kodyKreskowe = kodyKreskowe;
             this.dodatkoweKody = dodatkoweKodyKreskowe;
             towary = sd;
@@ -165,11 +165,11 @@ namespace ZALVATIA
                     {
                         // Only the additional-barcode owner reports success. If it returns false,
                         // the rows stay unmarked and can be deleted again.
-                        ans = ((additionalBarcodes)(object)Owner).skasuj(listaPrzekaź);
+                        ans = ((additionalBarcodes)Owner).skasuj(listaPrzekaź);
                     }
                     else
                     {
-                        ((itemsEdit)(object)Owner).skasuj(lista);
+                        ((itemsEdit)Owner).skasuj(lista);
                     }
                     if (ans)
                         foreach (string s in lista)
@@ -206,7 +206,7 @@ namespace ZALVATIA
                 if(!towarySkasowane.Contains(r.Cells[KOLUMNA_PLU].Value.ToString()))
                     r.Cells[KOLUMNA_KOD].Value = "";
             }
-            ((itemsEdit)(object)Owner).zmienKodKreskowy(plu, "");
+            ((itemsEdit)Owner).zmienKodKreskowy(plu, "");
         }
 
         private void bZmienKod_Click(object sender, System.EventArgs e)
@@ -233,7 +233,7 @@ namespace ZALVATIA
                 if (!towarySkasowane.Contains(r.Cells[KOLUMNA_PLU].Value.ToString()))
                     r.Cells[KOLUMNA_KOD].Value = newCode;
             }
-            ((itemsEdit)(object)Owner).zmienKodKreskowy(plu, newCode);
+            ((itemsEdit)Owner).zmienKodKreskowy(plu, newCode);
         }
 
         private void bAutomatycznaZmianaNazw_Click(object sender, System.EventArgs e)
@@ -272,14 +272,14 @@ namespace ZALVATIA
 
                 // The candidate is compared in upper case, so an existing name that differs only
                 // by letter case counts as taken.
-                if (!((itemsEdit)(object)Owner).towarIstnieje(zmiennaKopia.ToUpper()))
+                if (!((itemsEdit)Owner).towarIstnieje(zmiennaKopia.ToUpper()))
                 {
                     string plu = item[0];
                     // Deleted articles are not renamed, but they still use up a suffix number and
                     // move k forward, so the numbers of the remaining articles keep their gaps.
                     if (!towarySkasowane.Contains(plu))
                     {
-                        ((object)Owner as itemsEdit).zmienNazwe(int.Parse(plu), zmiennaKopia);
+                        ((itemsEdit)Owner).zmienNazwe(int.Parse(plu), zmiennaKopia);
                         item[1] = zmiennaKopia;
                         towary[zmienna][k] = string.Join("\0", item);
                     }

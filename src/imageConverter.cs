@@ -33,7 +33,7 @@ namespace ZALVATIA
 		public imageConverter(Okno owner)	: base("Konwersja obrazu",false, false, false, false)
 		{
 			InitializeComponent();
-			this.Owner = (Form)owner;
+			this.Owner = owner;
 			this.Opacity = (double) MainWnd.ustawienia.nieprzezroczystosc;
 			this.setTitle(Lang.ustawTekst("imageConverterDialogTitle"));
 			labelBalans.Text = Lang.ustawTekst("imageConverterDialogBalanceLabel");
@@ -206,7 +206,7 @@ namespace ZALVATIA
 				}
 			}
 			// 255 is the quality value handed to saveFile.
-			saveFile(name, (Bitmap)i, 255);
+			saveFile(name, i, 255);
 
 			if (MainWnd.ustawienia.potwierdzajZapis)
 			{
@@ -272,7 +272,7 @@ namespace ZALVATIA
 		{
 			toolTip.Active = false;
 			i = BitmapTo1Bpp(zrodlo);
-			pictureBox.Image = (Image)i;
+			pictureBox.Image = i;
 		}
 
 		private void nBalans_ValueChanged(object sender, EventArgs e)

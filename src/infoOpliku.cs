@@ -20,7 +20,7 @@ namespace ZALVATIA
             {
                 char znak = (char)Convert.ToInt16(napis.Substring(i, 2), 16);
                 if (znak == '\0') break;
-                this.nazwa += ((char)znak).ToString();
+                this.nazwa += znak.ToString();
             }
             string nazwa2 = "";
             // The long name, when present, starts after character 52 and replaces the short name.

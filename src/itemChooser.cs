@@ -53,7 +53,7 @@ namespace ZALVATIA
             daneTowarow.Columns[1].HeaderText
                 = Lang.ustawTekst("itemChooserDialogArticleName");
 
-            Owner = (Form)owner;
+            Owner = owner;
             Opacity = MainWnd.ustawienia.nieprzezroczystosc;
             daneTowarow.BackgroundColor = BackColor;
             AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
@@ -73,7 +73,7 @@ namespace ZALVATIA
             setTitle(Lang.ustawTekst("itemChooserDialogSearchDialogTitle1")
                 + "(" + towary.Count.ToString() +")");
 
-            Owner = (Form)owner;
+            Owner = owner;
             wyszukiwanie = true;
 
             pWybierz.Text = Lang.ustawTekst("itemChooserDialogSearchDialogButton");

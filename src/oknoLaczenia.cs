@@ -263,13 +263,13 @@ namespace ZALVATIA
                             string parity = "E";
                             if (p == Parity.None) parity = "N";
                             else if (p == Parity.Odd) parity = "O";
-                            fileFunctions.zapiszKonfig("1", someStr, ((int)speed).ToString(), 3, parity);
-                            this.dodajLinie(Lang.ustawTekst("findDevicesConnectingWithSpeed") + ((int)speed).ToString() + " b/s; "+Lang.ustawTekst("findDevicesConnectingWithParity")+": " + p.ToString());
+                            fileFunctions.zapiszKonfig("1", someStr, speed.ToString(), 3, parity);
+                            this.dodajLinie(Lang.ustawTekst("findDevicesConnectingWithSpeed") + speed.ToString() + " b/s; "+Lang.ustawTekst("findDevicesConnectingWithParity")+": " + p.ToString());
                             if (comm.testPolaczenia(ref rcvDrukarka, ref numerUnikatowy))
                             {
                                 if (!String.IsNullOrEmpty(numerUnikatowy))
                                 {
-                                    dodajZnalezionaDrukarke(someStr, rcvDrukarka, numerUnikatowy, p, ((int)speed).ToString());
+                                    dodajZnalezionaDrukarke(someStr, rcvDrukarka, numerUnikatowy, p, speed.ToString());
                                     znaleziono = true;
                                     break;
                                 }

@@ -28,7 +28,7 @@ namespace ZALVATIA
             bOdznaczWszystkie.Text = Lang.ustawTekst("onlineLogsWindowUncheckAll");
             bPobierz.Text = Lang.ustawTekst("onlineLogsWindowDownloadFiles");
             bAnuluj.Text = Lang.ustawTekst("cancelButtonText");
-            Owner = (Form)owner;
+            Owner = owner;
             Opacity = MainWnd.ustawienia.nieprzezroczystosc;
 
             // Column 0 stays hidden and keeps each file's position in listaPlikow. Every row

@@ -232,7 +232,7 @@ namespace ZALVATIA
         {
             // The save goes through the button so it takes the same path as a manual save,
             // including its error handling.
-            if (zmiana && new pytanie((Okno)this, Lang.ustawTekst("questionDataChangedWrite")).ShowDialog() == DialogResult.Yes)
+            if (zmiana && new pytanie(this, Lang.ustawTekst("questionDataChangedWrite")).ShowDialog() == DialogResult.Yes)
             {
                 bZapis.PerformClick();
                 Close();

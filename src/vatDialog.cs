@@ -21,7 +21,7 @@ namespace ZALVATIA
 			: base("Stawki podatku VAT", false, false, false, false)
 		{
 			InitializeComponent();
-			Owner = (Form)owner;
+			Owner = owner;
 			Opacity = (double)MainWnd.ustawienia.nieprzezroczystosc;
 			stawkiVat[0] = cStawkaA;
 			stawkiVat[1] = cStawkaB;
