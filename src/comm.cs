@@ -2587,29 +2587,29 @@ namespace ZALVATIA
 
         public static bool odczytBuforowSigma()
         {
+            string inFile = "";
             string outFile = "";
-            string str2 = "";
             try
             {
-                outFile = fileFunctions.plikTymczasowy();
+                inFile = fileFunctions.plikTymczasowy();
                 for (int i = 1; i <= 10; i++)
                 {
-                    zapiszRozkazExt(outFile, "SNR", new string[] { "L" + i }, null);
+                    zapiszRozkazExt(inFile, "SNR", new string[] { "L" + i }, null);
                 }
-                errorCode = __SendCMD(outFile + ";" + constants.plikBuforow + ";serwkonf.txt", "");
+                errorCode = __SendCMD(inFile + ";" + constants.plikBuforow + ";serwkonf.txt", "");
                 return (errorCode == 0);
             }
             finally
             {
+                fileFunctions.skasujPlik(inFile, false);
                 fileFunctions.skasujPlik(outFile, false);
-                fileFunctions.skasujPlik(str2, false);
             }
         }
 
         public static bool zapisBuforowSigma()
         {
+            string inFile = "";
             string outFile = "";
-            string str2 = "";
             try
             {
                 if (!File.Exists(constants.plikBuforow))
@@ -2619,18 +2619,18 @@ namespace ZALVATIA
                 }
                 string[] strArray = new string[11];
                 string[] strArray2 = new string[11];
+                inFile = fileFunctions.plikTymczasowy();
                 outFile = fileFunctions.plikTymczasowy();
-                str2 = fileFunctions.plikTymczasowy();
                 for (int i = 1; i <= 10; i++)
                 {
-                    zapiszRozkazExt(outFile, "SNR", new string[] { "L" + i }, null);
+                    zapiszRozkazExt(inFile, "SNR", new string[] { "L" + i }, null);
                 }
-                errorCode = __SendCMD(outFile, str2);
+                errorCode = __SendCMD(inFile, outFile);
                 if (errorCode != 0)
                 {
                     return false;
                 }
-                foreach (string str3 in fileFunctions.pobierzWszystkie(str2))
+                foreach (string str3 in fileFunctions.pobierzWszystkie(outFile))
                 {
                     int num2 = 1;
                     string str4 = "";
@@ -2664,40 +2664,40 @@ namespace ZALVATIA
                     }
                     strArray2[num4] = str7;
                 }
-                fileFunctions.skasujPlik(outFile, false);
+                fileFunctions.skasujPlik(inFile, false);
                 for (int j = 1; j <= 10; j++)
                 {
-                    zapiszRozkazExt(outFile, "SNW", new string[] { "L" + j, "M" + strArray[j], "N" + strArray2[j] }, null);
+                    zapiszRozkazExt(inFile, "SNW", new string[] { "L" + j, "M" + strArray[j], "N" + strArray2[j] }, null);
                 }
-                errorCode = __SendCMD(outFile + ";" + str2 + ";serwkonf.txt", "");
+                errorCode = __SendCMD(inFile + ";" + outFile + ";serwkonf.txt", "");
                 return (errorCode == 0);
             }
             finally
             {
+                fileFunctions.skasujPlik(inFile, false);
                 fileFunctions.skasujPlik(outFile, false);
-                fileFunctions.skasujPlik(str2, false);
             }
         }
 
         public static bool kasowanieBuforowSigma()
         {
+            string inFile = "";
             string outFile = "";
-            string str2 = "";
             try
             {
                 string[] strArray = new string[11];
+                inFile = fileFunctions.plikTymczasowy();
                 outFile = fileFunctions.plikTymczasowy();
-                str2 = fileFunctions.plikTymczasowy();
                 for (int i = 1; i <= 10; i++)
                 {
-                    zapiszRozkazExt(outFile, "SNR", new string[] { "L" + i }, null);
+                    zapiszRozkazExt(inFile, "SNR", new string[] { "L" + i }, null);
                 }
-                errorCode = __SendCMD(outFile, str2);
+                errorCode = __SendCMD(inFile, outFile);
                 if (errorCode != 0)
                 {
                     return false;
                 }
-                foreach (string str3 in fileFunctions.pobierzWszystkie(str2))
+                foreach (string str3 in fileFunctions.pobierzWszystkie(outFile))
                 {
                     int num2 = 1;
                     string str4 = "";
@@ -2714,18 +2714,18 @@ namespace ZALVATIA
                     }
                     strArray[num2] = str4;
                 }
-                fileFunctions.skasujPlik(outFile, false);
+                fileFunctions.skasujPlik(inFile, false);
                 for (int j = 1; j <= 10; j++)
                 {
-                    zapiszRozkazExt(outFile, "SNW", new string[] { "L" + j, "M" + strArray[j], "N" }, null);
+                    zapiszRozkazExt(inFile, "SNW", new string[] { "L" + j, "M" + strArray[j], "N" }, null);
                 }
-                errorCode = __SendCMD(outFile + ";" + str2 + ";serwkonf.txt", "");
+                errorCode = __SendCMD(inFile + ";" + outFile + ";serwkonf.txt", "");
                 return (errorCode == 0);
             }
             finally
             {
+                fileFunctions.skasujPlik(inFile, false);
                 fileFunctions.skasujPlik(outFile, false);
-                fileFunctions.skasujPlik(str2, false);
             }
         }
 
