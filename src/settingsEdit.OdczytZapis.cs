@@ -811,7 +811,7 @@ namespace ZALVATIA
 		void wpiszUstawienia (int zakladka, string nazwaPliku)
 		{
 			List<string> linie = new List<string>();
-			string naglowek = constants.naglowekDomyslny;
+			string tresc = constants.naglowekDomyslny;
 
 			if (zakladka==TAB_WSZYSTKO || zakladka==TAB_PARAGON)
 			{
@@ -1032,9 +1032,9 @@ namespace ZALVATIA
 			foreach (string linia in linie)
 			{
 				// Lines end with CR LF and are appended after the default header.
-				naglowek = naglowek + linia + (char)0x0D + (char)0x0A;
+				tresc = tresc + linia + (char)0x0D + (char)0x0A;
 			}
-			File.WriteAllText(nazwaPliku, naglowek, constants.codePageLatin2);
+			File.WriteAllText(nazwaPliku, tresc, constants.codePageLatin2);
 		}
 		
 		void bZapisDoKasy_Click(object sender, EventArgs e)
