@@ -22,9 +22,9 @@ namespace ZALVATIA
         private bool sprawdzajMaxLength;
 
         /// <summary>
-        /// Tooltip reused for the "characters left" hint.
+        /// Tooltip reused for the "characters left" hint, made when it is first shown.
         /// </summary>
-        private readonly ToolTip ttZnaki = new ToolTip();
+        private ToolTip ttZnaki;
 
         /// <summary>
         /// Maksymalna szerokość znaków dla sigma 3"
@@ -398,8 +398,9 @@ namespace ZALVATIA
                 int i = maxLengthDlaLinii - tLinia.Text.Length;
                 if (i < 20)
                 {
-                    var tt = ttZnaki;
-                    tt.Show(Lang.ustawTekst("charactersLeft") + i.ToString(), tLinia, 0, -20, 500);
+                    if (ttZnaki == null)
+                        ttZnaki = new ToolTip();
+                    ttZnaki.Show(Lang.ustawTekst("charactersLeft") + i.ToString(), tLinia, 0, -20, 500);
                 }
             }
         }
