@@ -24,6 +24,7 @@ namespace ZALVATIA
             // poleIP
             // 
             this.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.poleIP_KeyDown);
             this.Leave += new System.EventHandler(this.poleIP_Leave);
             this.ResumeLayout(false);
 

@@ -25,16 +25,17 @@ namespace ZALVATIA
         /// <summary>
         /// A period moves the caret to the next three-digit group (positions 4, 8, 12), and it is
         /// then suppressed because it is not an allowed key. For example, a caret at 5 jumps to 8.
+        /// A caret at 3, right after a full first group, jumps to 4.
         /// </summary>
         private void poleIP_KeyDown(object sender, KeyEventArgs e)
         {
             if(e.KeyCode == Keys.OemPeriod) {
                 int selStart = SelectionStart;
-                if(selStart < 3)
+                if(selStart <= 3)
                     SelectionStart = 4;
-                else if(selStart < 7)
+                else if(selStart <= 7)
                     SelectionStart = 8;
-                else if(selStart < 11)
+                else if(selStart <= 11)
                     SelectionStart = 12;
             }
             if(!czyCyfra(e.KeyCode))

@@ -406,6 +406,13 @@ namespace ZALVATIA.Tests
                     pole<TextBox>(u, "tInfoSerwisowe").Text = "SERWIS 123";
                     Pomocnik.Kliknij(u, "bOnlineLANPobierzUstawienia_Click");
                     ip = pole<poleIP>(u, "tOnlineLANIP").getText();
+                    // Kropka po pełnej pierwszej grupie przenosi kursor do drugiej grupy.
+                    poleIP maska = pole<poleIP>(u, "tOnlineLANMaska");
+                    maska.SelectionStart = 3;
+                    KeyEventArgs kropka = new KeyEventArgs(Keys.OemPeriod);
+                    Pomocnik.Wywolaj(maska, "OnKeyDown", kropka);
+                    Assert.Equal(4, maska.SelectionStart);
+                    Assert.True(kropka.SuppressKeyPress);
                     pole<RadioButton>(u, "rSocket1UslugaProtokol").Checked = true;
                     pole<NumericUpDown>(u, "nSocket1NumerPortu").Value = 2000;
                     pole<TextBox>(u, "tSocket1AdresSerwera").Text = "serwer.pl";
