@@ -560,7 +560,7 @@ namespace ZALVATIA
                     }
                     else
                     {
-                        fileFunctions.zmienNazwe(inFile, constants.plikBazy);
+                        fileFunctions.zmienNazwe(outFile, constants.plikBazy);
                     }
                 }
                 return (errorCode == 0);
