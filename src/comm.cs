@@ -2760,7 +2760,7 @@ namespace ZALVATIA
                     writer.Write(constants.naglowekPolaczenia);
                     for (int i = 1; i <= 6; i++)
                     {
-                        writer.Write("$" + i + "\t\t0\t\0\t0\r\n");
+                        writer.Write("$" + i + "\t\t0\t0\t0\r\n");
                     }
                     writer.Close();
                 }
